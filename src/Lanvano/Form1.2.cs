@@ -533,12 +533,14 @@ namespace Lanvano
         }
 		private void IconDraft_Click_1(object sender, EventArgs e)
 		{
+			ShowScreen("Drafts");
 		}
         private void labelMode_Click(object sender, EventArgs e)
         {
         }
         private void IconMessagerie_H_Click(object sender, EventArgs e)
         {
+			ShowScreen("Messaging");
         }
 		private void messageVocal_Label_Click(object sender, EventArgs e)
         {
@@ -565,7 +567,7 @@ namespace Lanvano
 
         private void Form1_Load(object sender, EventArgs e)
         {
-
+            StartUp();
         }
 
         /// <summary>
@@ -640,7 +642,7 @@ namespace Lanvano
 
         private void IconContacts_Click(object sender, EventArgs e)
         {
-
+			ShowScreen("Contacts");
         }
 
         private void webView22_Click(object sender, EventArgs e)
@@ -650,7 +652,7 @@ namespace Lanvano
 
         private void IconGemini_Click(object sender, EventArgs e)
         {
-
+			ShowScreen("Gemini");
         }
     }
 internal class CustomExceptionHandler

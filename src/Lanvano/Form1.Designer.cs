@@ -2281,7 +2281,6 @@ namespace Lanvano
             this.webView22.Size = new System.Drawing.Size(955, 979);
             this.webView22.Source = new System.Uri("http://www.vendor.example/qta/", System.UriKind.Absolute);
             this.webView22.TabIndex = 168;
-            this.webView22.Text = "webView22";
             this.webView22.ZoomFactor = 1D;
             this.webView22.Click += new System.EventHandler(this.webView22_Click);
             // 
@@ -2294,7 +2293,6 @@ namespace Lanvano
             this.webView21.Size = new System.Drawing.Size(1952, 1111);
             this.webView21.Source = new System.Uri("http://www.vendor.example/qta/", System.UriKind.Absolute);
             this.webView21.TabIndex = 169;
-            this.webView21.Text = "webView21";
             this.webView21.ZoomFactor = 1D;
             this.webView21.NavigationStarting += new System.EventHandler<Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs>(this.webView21_NavigationStarting);
             // 

@@ -2390,7 +2390,6 @@ namespace Lanvano
             // it has a window. This happens even while it is hidden.
             this.webView22.Source = new System.Uri("http://www.nordvale.example/qta/", System.UriKind.Absolute);
             this.webView22.TabIndex = 168;
-            this.webView22.Text = "si";
             this.webView22.ZoomFactor = 1D;
             // 
             // webView21
@@ -2404,7 +2403,6 @@ namespace Lanvano
             this.webView21.Size = new System.Drawing.Size(1952, 1111);
             this.webView21.Source = new System.Uri("http://www.nordvale.example/qta/", System.UriKind.Absolute);
             this.webView21.TabIndex = 169;
-            this.webView21.Text = "webView21";
             this.webView21.ZoomFactor = 1D;
             // NavigationStarting fires before every navigation, including the first one to Source.
             // The handler can cancel it through the event args.

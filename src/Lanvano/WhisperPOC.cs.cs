@@ -31,64 +31,17 @@ namespace Lanvano
     public partial class Form1 : Form
     {
         /// <summary>
-        /// The item order is the menu order, and selection code may rely on these positions.
-        /// Inserting or reordering entries shifts every entry that follows.
-        /// </summary>
-        static string[] Menu_Principal = { "Aller directement sur messagerie", "Aller directement sur téléphone", "Aller directement sur services", "Aller directement sur réglages", "Aller directement sur SMS et MMS", "Aller directement sur contacts", "Aller directement sur dictée", "Aller directement sur lecture", "Aller directement sur traduction", "Aller directement sur webradio", "Aller directement sur nouvelles", "Aller directement sur météo", "Aller directement sur YouTube", "Aller directement sur services internet", "Aller vers l'interface avant" };
-        /// <summary>
         /// The index matches the message count for 0 and 1. The last entry covers two or more, with
         /// %0 replaced by the count, for example 5 gives "Messagerie: 5 nouveaux messages e-mail".
         /// </summary>
-        static string[] Messagerie_Nouvmsg = { "Messagerie: 0 nouveau message e-mail", "Messagerie: 1 nouveau message e-mail", "Messagerie: %0 nouveaux messages e-mail" };
-        static string[] Applications = { "Aller directement sur messagerie", "Aller directement sur téléphone", "Aller directement sur services", "Aller directement sur réglages", "Aller directement sur SMS et MMS", "Aller directement sur contacts", "Aller directement sur pa", "Aller directement à la radio", "Aller directement sur nouvelles", "Aller directement sur météo", "Aller directement sur musique", "Aller directement sur YouTube", "Aller directement sur service internet" };
-        static string[] Boîtes = { "Boîte de réception", "Courrier envoyé", "Spam", "Messages supprimés", "Brouillons", "Vos archives", "Archive de @@USER@@" };
+        static string[] Messagerie_NouvmsgCount = { "Messagerie: 0 nouveau message e-mail", "Messagerie: 1 nouveau message e-mail", "Messagerie: %0 nouveaux messages e-mail" };
 
-        public static int taille_texte = 12;
-        public static bool texte_selectionne_mot = false;
-        public static bool texte_selectionne_phrase = false;
-        public static bool timer_lecture = false;
-        public static bool email_tolist_chg = false;
-        public static bool email_tolist_init = false;
-        public static bool email_subject_chg = false;
-        public static bool email_subject_edited = false;
-        public static bool email_body_chg = false;
-        public static bool vocal_ob_request = false;
-        public static int compt = 0, compt_ms = 0, seconde = 0, compt_select = 0, compt_mess = 0, compt_nouv = 0;
-        /// <summary>
-        /// This counts from 0 and indexes the currently selected item.
-        /// </summary>
-        public static int compteurSelectItem = 0; // Compteur pour l'élément sélectionné
-        /// <summary>
-        /// Starting at -1 means nothing was selected before, so the first comparison with
-        /// compteurSelectItem always reports a change.
-        /// </summary>
-        public static int compteurSelectItemPrevious = -1; // Index précédemment sélectionné
-        public static DateTime moment = DateTime.Now;
-        public static string initial_string = "", userIP = "";
-        public static string HintRecherche = "", HintParlez = "", Mask = "";
-        public static string Phrase_originale = "", mp3play_file = "", attach_file1 = "";
-        public static string Clipboard;
+        public static int compt = 0, compt_ms = 0, seconde = 0;
         public static string OldPhrase, Phrase, Olds;
 
-        public static string NewEmailButtonText = "";
 
-        public static int TimeSeconde;
-        public static int taillePhrase = 0;
-        public static bool Enter;
-        public static bool attach_open;
-        public static bool timer1_first_count = false;
-        /// <summary>
-        /// When this is set, the next Enter keypress is treated as not coming from the user.
-        /// </summary>
-        public static bool ignoreEntKey = false; // Pour alerter quand il y a une touche Enter anormale
-        public static bool showemoji = false;
         private PictureBox point;
-        private RichTextBox rWind;
 
-        public static bool DicteeFirstIn = true;
-        public static bool LectureFirstIn = true;
-        public static bool TraductionFirstIn = true;
-        public static object sender;
         private ComboBox Relation;
         private ComboBox comboBoxVoix;
         private ComboBox comboBoxFlux;
@@ -99,13 +52,9 @@ namespace Lanvano
         private ComboBox comboBoxFlux3;
         private PictureBox IconReply;
         private Label repondreLabel;
-        private ProgressBar ProgressBar1;
         private PictureBox ReturnMenuAvantIcon;
-        private PictureBox Dictionary_icon;
-        private PictureBox Magnifier_icon;
         private Label MenuLabel;
         private PictureBox Chevron3;
-        private Label MenuAvantName;
         private PictureBox Chevron2;
         private PictureBox Chevron0;
         private PictureBox Chevron1;
@@ -151,7 +100,6 @@ namespace Lanvano
         private PictureBox pBox_plus;
         private PictureBox pBox_minus;
         private PictureBox IconAddtoContacts;
-        private WebBrowser webBrowser2;
         private PictureBox BIOS_Logo;
         private PictureBox IconMessagerie_H;
         private PictureBox IconTelephone_H;
@@ -169,8 +117,6 @@ namespace Lanvano
         private PictureBox IconDeletedmail_H;
         private PictureBox IconWeb;
         private PictureBox IconWeb_H;
-        private PictureBox Undo;
-        private PictureBox Redo;
         private PictureBox IconDelmp3;
         private Button NewEmailButton;
         private Button emailCcButton;
@@ -181,21 +127,13 @@ namespace Lanvano
         private Label IconCopyright;
         private PictureBox IconArchive;
         private PictureBox IconArchive_H;
-        private System.ComponentModel.BackgroundWorker bWorker_email;
         private Button buttonCancel;
         private PictureBox IconMoveback;
         private PictureBox pBoxFiltre;
         private PictureBox IconReplyAll;
         private PictureBox IconRecherchePJ;
         private Button emailBccButton;
-        private PictureBox emoji1;
-        private PictureBox emoji2;
-        private PictureBox emoji3;
-        private PictureBox emoji4;
-        private PictureBox emoji5;
-        private PictureBox emoji6;
         private PictureBox emoji0;
-        private PictureBox emoji7;
         private PictureBox IconSend;
         private PictureBox IconDelNouv;
         private ContextMenuStrip contextMenuStrip;
@@ -280,18 +218,12 @@ namespace Lanvano
         }
 
         // Recherche sur le web
-        private RichTextBox ChampRecherche;
-        private ListBox DynamListBox;
         private PictureBox pBoxHelp;
         private PictureBox pBoxPrint;
         private PictureBox pBoxForward_arrow;
         private PictureBox pBoxBackward_arrow;
         private Label labelLecture;
         private Label labelServeur;
-        private PictureBox IconMessagerie;
-        private PictureBox IconTelephone;
-        private PictureBox IconReglages;
-        private PictureBox IconContacts;
         private PictureBox IconDeletedmail;
         private PictureBox IconDrafts;
         private Label emailFromLabel;
@@ -300,10 +232,8 @@ namespace Lanvano
         private TextBox emailTo;
         private Label emailSubjectLabel;
         private TextBox emailSubject;
-        private RichTextBox lWind;
         private PictureBox Home_Icon;
         private System.Windows.Forms.Timer timer1;
-        private PictureBox IconServices;
         private Label labelContactNom;
         private TextBox ChampNom;
         private Label labelContactPrenom;
@@ -316,10 +246,8 @@ namespace Lanvano
         private Label labelContactEmail;
         private Label labelContactAdresse;
         private TextBox ChampTelephone;
-        private TextBox ChampEmail;
         private TextBox ChampAdresse;
         private TextBox ChampVille;
-        private TextBox ChampCodePostal;
         private TextBox ChampPays;
         private PictureBox SaveIcon;
         private Label labelContactVille;
@@ -327,15 +255,9 @@ namespace Lanvano
         private Label labelContactPays;
         private Label labelFluxRss;
 
-        /// <summary>
-        /// This flag guards against reentry while one scrolled control drives another, because each
-        /// programmatic scroll raises the other's scroll event again.
-        /// </summary>
-        private bool isSyncingScroll = false;
 
         private Button DictButton;
         private Label labelTTS;
-        private ComboBox comboBoxHist;
         private Label labelDictation;
         private ComboBox comboBoxVR;
         private Label labelVersLangue;
@@ -348,18 +270,11 @@ namespace Lanvano
         private Label labelTLSp;
         private TextBox numPorts;
         private TextBox numPortp;
-        private PictureBox IconEyeOpen;
-        private PictureBox IconEyeClosed;
-        private PictureBox IconEyeOpen2;
-        private PictureBox IconEyeClosed2;
         private LinkLabel linkLabel1;
         private Label labelCasque;
         private ComboBox comboBoxCasque;
         private PictureBox IconGemini;
         private PictureBox IconMailAvail;
-        public static EventArgs e;
-        private RichTextBox entreeVocale;
-        public bool seePasswords;
         private PictureBox IconRechercheRFlag;
         private PictureBox IconRechercheGFlag;
         public string about_blank;

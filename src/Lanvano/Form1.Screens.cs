@@ -1,0 +1,396 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Lanvano
+{
+	/// <summary>A row of the list: its text, what it opens and its mark (green, red or none).</summary>
+	public class Row
+	{
+		public string Text;
+		public object Item;
+		public Color Mark = Color.Empty;
+		public Row(string text, object item = null) { Text = text; Item = item; }
+		public override string ToString() => Text;
+	}
+
+	public partial class Form1
+	{
+		public const string DataFolder = "C:/LANVANO_APPS/";
+
+		/// <summary>The screen shown now, the screens before it, and the controls each screen shows.</summary>
+		public string Screen = "";
+		public readonly Stack<string> ScreenStack = new Stack<string>();
+		Dictionary<string, Control[]> screenControls;
+		List<Row> allRows = new List<Row>();
+		public string LastMessage = "";
+
+		public Form1()
+		{
+			if (CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "fr") InitializeComponent();
+			else InitializeComponent1();
+		}
+
+		/// <summary>Start-up: settings, contacts, the main menu, the clock and the speech companion.</summary>
+		void StartUp()
+		{
+			Directory.CreateDirectory(DataFolder);
+			Settings.Load();
+			LoadSettingsControls();
+			Control[] menuIcons = { IconMessagerie, IconTelephone, IconServices, IconGemini, IconReglages, IconContacts };
+			Control[] boxIcons = { IconInbox, IconSentitems, IconDrafts, IconDeletedmail, IconArchive };
+			Control[] appIcons = { IconMeteo_H, IconTraduction, IconDictee, IconLecture, IconNouvelles, IconMusic, IconWeb };
+			Control[] box = { IconRefresh, NewEmailButton, IconDelete, IconRecherchePJ, IconRechercheRFlag, IconRechercheGFlag, IconMoveback, buttonCancel, ProgressBar1 };
+			Control[] email = { emailFromLabel, emailFrom, emailToButton, emailTo, emailSubjectLabel, emailSubject, lWind, IconReply, IconReplyAll, IconXfer, IconDelete, IconAddtoContacts, pBoxMP3play, pBoxMP3pause, Speaker };
+			Control[] compose = { emailFromLabel, emailFrom, emailToButton, emailCcButton, emailBccButton, emailTo, emailSubjectLabel, emailSubject, lWind, IconSend, IconAttach, IconSavedraft, emoji0, reponseVocale, KillVoiceMsg, Undo, Redo, Speaker };
+			Control[] contact = { labelContactNom, ChampNom, labelContactPrenom, ChampPrenom, labelContactTelephone, ChampTelephone, labelContactEmail, ChampEmail, labelContactAdresse, ChampAdresse, labelContactVille, ChampVille, labelContactCodePostal, ChampCodePostal, labelContactPays, ChampPays, Relation, SaveIcon };
+			Control[] settings = { comboBoxVoix, labelTTS, comboBoxFlux, comboBoxFlux2, comboBoxFlux3, labelFluxRss, comboBoxConfirmationVocale, labelConfirmationVocale, comboBoxLocalité, labelBase, comboBoxServeur, labelServeur, numPortp, labelPortp, numPorts, labelPorts, comboBoxTLSp, labelTLSp, comboBoxTLSs, labelTLSs, comboBoxCasque, labelCasque, comboBoxVR, labelDictation, IconEyeOpen, IconEyeClosed, IconEyeOpen2, IconEyeClosed2, SaveIcon,
+				labelContactNom, ChampNom, labelContactPrenom, ChampPrenom, labelContactTelephone, ChampTelephone, labelContactEmail, ChampEmail, labelContactAdresse, ChampAdresse, labelContactCodePostal, ChampCodePostal };
+			Control[] feed = { pBox_plus, pBox_minus, IconDelNouv, pBoxSelect_OK, Speaker };
+			screenControls = new Dictionary<string, Control[]>
+			{
+				["Main"] = menuIcons, ["Messaging"] = boxIcons.Concat(new Control[] { NewEmailButton, IconRefresh }).ToArray(), ["Apps"] = appIcons,
+				["Box"] = box, ["Email"] = email, ["Compose"] = compose,
+				["Contacts"] = new Control[] { IconImport, IconDelete, SaveIcon }, ["Contact"] = contact, ["Directory"] = new Control[0],
+				["Settings"] = settings,
+				["News"] = feed, ["Weather"] = feed.Concat(new Control[] { comboBoxLocalité, labelBase }).ToArray(),
+				["Translation"] = new Control[] { lWind, rWind, versLangue, labelVersLangue, Speaker },
+				["Dictation"] = new Control[] { lWind, Mic_Off, DictButton, comboBoxVR, labelDictation, Speaker, IconSpelling, Ajuster_micro },
+				["Culture"] = new Control[] { objetNavigation, pBoxForward_arrow, pBoxBackward_arrow, Speaker },
+				["Reading"] = new Control[] { lWind, objetNavigation, pBoxForward_arrow, pBoxBackward_arrow, PagenoUpDown, Page_label, Pen_UP, Pen_DOWN, Speaker, IconSpelling },
+				["Music"] = new Control[] { pBoxMP3play, pBoxMP3pause, IconDelmp3 },
+				// WebView2 paints through user32's BeginPaint, which Mono lacks: there the view is driven but not shown.
+				["Web"] = Type.GetType("Mono.Runtime") == null ? new Control[] { webView21 } : new Control[0],
+				["Gemini"] = new Control[] { lWind, Speaker },
+				["Bulletin"] = new Control[] { lWind, Speaker, IconSpelling },
+			};
+			Contacts.Load();
+			ShowScreen("Main");
+			timer1.Start();
+			StartSpeech();
+		}
+
+		static readonly Dictionary<string, string> screenOfRow = new Dictionary<string, string>
+		{
+			["Messaging"] = "Messaging", ["Directory"] = "Directory", ["Apps"] = "Apps", ["Ask Gemini"] = "Gemini", ["Settings"] = "Settings", ["Contacts"] = "Contacts",
+			["InBox"] = "InBox", ["Sent items"] = "Sent items", ["Drafts"] = "Drafts", ["Deleted items"] = "Deleted items", ["Archives"] = "Archives",
+			["Weather"] = "Weather", ["Translation"] = "Translation", ["Dictation"] = "Dictation", ["Culture"] = "Culture", ["News"] = "News", ["Music"] = "Music", ["Surf the Web"] = "Web",
+		};
+
+		static bool IsBox(string screen) => Boîtes.Any(b => b.Trim() == screen);
+
+		/// <summary>
+		/// Shows a screen: hides the controls of the others, shows its own, fills the list, names it in
+		/// MenuLabel and the previous one in MenuAvantName, and records it for "back" and the history.
+		/// </summary>
+		public void ShowScreen(string screen, bool back = false)
+		{
+			if (!back && Screen != "" && Screen != screen) ScreenStack.Push(Screen);
+			string kind = IsBox(screen) ? "Box" : screen;
+			ClearMenu();
+			foreach (Control control in screenControls.Values.SelectMany(c => c).Concat(new Control[] { webView21, webView22 })) control.Visible = false;
+			foreach (Control control in screenControls[kind]) control.Visible = true;
+			IconMoveback.Visible = screen == "Deleted items";
+			Mic_On.Visible = false;
+			pBox_minus.Visible = false;
+			DynamListBox.Visible = kind != "Web" && !screenControls[kind].Contains(lWind);
+			Screen = screen;
+			MenuLabel.Text = screen == "Main" ? "Menu" : screen;
+			MenuAvantName.Text = ScreenStack.Count > 0 ? ScreenStack.Peek() : "";
+			MenuAvantName.Visible = ScreenStack.Count > 0;
+			SetRows(RowsOf(screen));
+			if (screen == "Settings") ShowSettings();
+			if (!comboBoxHist.Items.Contains(screen)) comboBoxHist.Items.Add(screen);
+		}
+
+		List<Row> RowsOf(string screen)
+		{
+			switch (IsBox(screen) ? "Box" : screen)
+			{
+				case "Main": return Menu_Principal.Select(r => new Row(r)).ToList();
+				case "Messaging": return Boîtes.Select(r => new Row(r)).ToList();
+				case "Apps": return Applications.Select(r => new Row(r)).ToList();
+				case "Box": return BoxRows(screen);
+				case "Contacts": return Contacts.All.Select(c => new Row(c.LastName + ", " + c.FirstName, c)).ToList();
+				case "Directory": return Contacts.All.Select(c => new Row(c.LastName + " " + c.FirstName + " — " + c.Phone, c)).ToList();
+				case "News": return NewsRows();
+				case "Weather": return WeatherRows();
+				case "Culture": return FileRows("Culture", "*.txt");
+				case "Music": return FileRows("Music", "*.mp3");
+				default: return new List<Row>();
+			}
+		}
+
+		static List<Row> FileRows(string folder, string pattern)
+		{
+			string path = DataFolder + folder;
+			if (!Directory.Exists(path)) return new List<Row>();
+			return Directory.GetFiles(path).Where(f => f.EndsWith(pattern.Substring(1), StringComparison.OrdinalIgnoreCase)).OrderBy(f => f)
+				.Select(f => new Row(Path.GetFileNameWithoutExtension(f), f)).ToList();
+		}
+
+		void SetRows(List<Row> rows)
+		{
+			allRows = rows;
+			ShowRows(rows);
+		}
+
+		void ShowRows(IEnumerable<Row> rows)
+		{
+			DynamListBox.Items.Clear();
+			DynamListBox.Items.AddRange(rows.ToArray());
+		}
+
+		bool Shows(Control control) => screenControls[IsBox(Screen) ? "Box" : Screen].Contains(control);
+
+		public Row SelectedRow => DynamListBox.SelectedItem as Row;
+
+		/// <summary>Hides the icons of the menu rows; ShowScreen shows those of the new screen.</summary>
+		public void Effacer_les_icones()
+		{
+			foreach (Control icon in new Control[] { IconGemini, IconInbox, IconSentitems, IconDrafts, IconDeletedmail, IconArchive, IconMeteo_H, IconTraduction, IconDictee, IconLecture, IconNouvelles, IconMusic, IconWeb })
+				icon.Visible = false;
+		}
+
+		/// <summary>Opens a row of the list: a menu entry opens its screen, an item opens in its screen.</summary>
+		public void OpenRow(Row row)
+		{
+			if (row == null) return;
+			if (row.Item == null && screenOfRow.TryGetValue(row.Text.Trim(), out string screen))
+			{
+				ShowScreen(screen);
+				return;
+			}
+			switch (IsBox(Screen) ? "Box" : Screen)
+			{
+				case "Box": OpenEmail((string)row.Item); break;
+				case "Contacts": OpenContact((Contact)row.Item, true); break;
+				case "Directory": if (!TakePickedContact((Contact)row.Item)) OpenContact((Contact)row.Item, false); break;
+				case "News": case "Weather": OpenBulletin(row); break;
+				case "Culture": OpenText((string)row.Item); break;
+				case "Music": mp3play_file = (string)row.Item; break;
+			}
+		}
+
+		private void Home_Icon_Click(object sender, EventArgs e)
+		{
+			ScreenStack.Clear();
+			ShowScreen("Main", true);
+		}
+
+		private void ReturnMenuAvantIcon_Click(object sender, EventArgs e)
+		{
+			if (ScreenStack.Count > 0) ShowScreen(ScreenStack.Pop(), true);
+		}
+
+		private void MenuAvantName_Click(object sender, EventArgs e) => ReturnMenuAvantIcon_Click(sender, e);
+
+		private void MeasureItemHandler(object sender, MeasureItemEventArgs e) => e.ItemHeight = DynamListBox.ItemHeight;
+
+		private void DynamListBox_Draw(object sender, DrawItemEventArgs e)
+		{
+			if (e.Index < 0 || e.Index >= DynamListBox.Items.Count) return;
+			e.DrawBackground();
+			object item = DynamListBox.Items[e.Index];
+			Color mark = (item as Row)?.Mark ?? Color.Empty;
+			Color color = mark.IsEmpty ? SystemColors.HighlightText : mark;
+			using (var brush = new SolidBrush(color)) e.Graphics.DrawString(item.ToString(), DynamListBox.Font, brush, e.Bounds);
+			e.DrawFocusRectangle();
+		}
+
+		private void DynamListBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			compteurSelectItemPrevious = compteurSelectItem;
+			compteurSelectItem = DynamListBox.SelectedIndex;
+		}
+
+		private void DynamListBox_Click(object sender, EventArgs e)
+		{
+			if (compteurSelectItem == compteurSelectItemPrevious) OpenRow(SelectedRow);
+			compteurSelectItemPrevious = compteurSelectItem;
+		}
+
+		private void DynamListBox_DoubleClick(object sender, EventArgs e) => OpenRow(SelectedRow);
+
+		private void DynamListBox_KeyUp(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter) OpenRow(SelectedRow);
+		}
+
+		private void pBoxRSS_OK_Click(object sender, EventArgs e)
+		{
+			if (Screen == "Translation") Translate();
+			else OpenRow(SelectedRow);
+		}
+
+		int PageRows => Math.Max(1, DynamListBox.ClientSize.Height / Math.Max(1, DynamListBox.ItemHeight));
+
+		private void forward_arrow_Click(object sender, EventArgs e)
+		{
+			if (Screen == "Reading") MoveUnit(1);
+			else if (DynamListBox.Items.Count > 0) DynamListBox.TopIndex = Math.Min(DynamListBox.TopIndex + PageRows, DynamListBox.Items.Count - 1);
+		}
+
+		private void backward_arrow_Click(object sender, EventArgs e)
+		{
+			if (Screen == "Reading") MoveUnit(-1);
+			else DynamListBox.TopIndex = Math.Max(DynamListBox.TopIndex - PageRows, 0);
+		}
+
+		/// <summary>Shows a message to the user in the request field.</summary>
+		public void Message(string text)
+		{
+			LastMessage = text;
+			entreeVocale.Text = " " + text;
+		}
+
+		private void ChampEntreeVocale_GotFocus(object sender, EventArgs e)
+		{
+			if (entreeVocale.Text == HintParlez) entreeVocale.Clear();
+		}
+
+		private void ChampEntreeVocale_TextChanged(object sender, EventArgs e)
+		{
+			if (entreeVocale.Text == HintParlez) return;
+			OldPhrase = Phrase;
+			Phrase = entreeVocale.Text;
+		}
+
+		private void ChampEntreeVocale_KeyUp(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode != Keys.Enter) return;
+			if (ignoreEntKey) { ignoreEntKey = false; return; }
+			string request = entreeVocale.Text.Trim();
+			entreeVocale.Clear();
+			RunRequest(request);
+		}
+
+		/// <summary>
+		/// Carries out a typed or spoken request: Dictation, Ask Gemini and Surf the Web take the
+		/// text itself; elsewhere the first row of the current list, else of the main menu, that
+		/// compare_keywords accepts is opened. No match: a message and the third beep.
+		/// </summary>
+		public void RunRequest(string request)
+		{
+			request = request.Trim();
+			if (request.Length == 0 || request == HintParlez.Trim()) return;
+			switch (Screen)
+			{
+				case "Dictation": lWind.SelectedText = request + " "; return;
+				case "Gemini": AskGemini(request); return;
+				case "Web": Navigate(request); return;
+			}
+			Row row = allRows.FirstOrDefault(r => Module1.compare_keywords(r.Text, request, false))
+				?? Menu_Principal.Select(r => new Row(r)).FirstOrDefault(r => Module1.compare_keywords(r.Text, request, false));
+			if (row == null)
+			{
+				Message("Not understood: " + request);
+				Module1.lanvanoBeep(2);
+				return;
+			}
+			if (!allRows.Any(r => r.Text == row.Text)) ShowScreen("Main");
+			OpenRow(row);
+			Confirm(row.Text.Trim());
+		}
+
+		/// <summary>The vocal confirmation setting: Yes speaks the name, Min beeps, No does nothing.</summary>
+		void Confirm(string name)
+		{
+			if (comboBoxConfirmationVocale.Text == "Yes") Say(name);
+			else if (comboBoxConfirmationVocale.Text == "Min") Module1.lanvanoBeep(0);
+		}
+
+		private void ChampRecherche_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode != Keys.Enter) return;
+			e.SuppressKeyPress = true;
+			Recherche_Bouton_Click(sender, e);
+		}
+
+		/// <summary>Keeps the rows that match the search; an empty search restores them all.</summary>
+		private void Recherche_Bouton_Click(object sender, EventArgs e)
+		{
+			string words = ChampRecherche.Text.Trim();
+			if (words == HintRecherche.Trim()) words = "";
+			if (Screen == "Web" && words.Length > 0) { Navigate(words); return; }
+			ShowRows(allRows.Where(r => Module1.compare_keywords(r.Text, words, false)));
+		}
+
+		private void comboBoxHist_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			string visited = comboBoxHist.SelectedItem as string;
+			if (visited == null || visited == Screen) return;
+			if (screenControls.ContainsKey(IsBox(visited) ? "Box" : visited)) ShowScreen(visited);
+			else Navigate(visited);
+		}
+
+		private void contextMenuCopy_Click(object sender, EventArgs e)
+		{
+			if (SelectedRow != null) Clipboard += SelectedRow.Text.Trim() + " ";
+		}
+
+		private void contextMenuPaste_Click(object sender, EventArgs e)
+		{
+			if (string.IsNullOrEmpty(Clipboard)) return;
+			RichTextBox target = Shows(lWind) ? lWind : entreeVocale;
+			target.SelectedText = Clipboard;
+		}
+
+		void MarkSelected(Color mark)
+		{
+			Row row = SelectedRow;
+			if (row == null) return;
+			row.Mark = mark;
+			if (IsBox(Screen)) Email.Mail.SetMark((string)row.Item, mark);
+			DynamListBox.Invalidate();
+		}
+
+		private void contextMenuMarkGREEN_Click(object sender, EventArgs e) => MarkSelected(Color.Green);
+		private void contextMenuMarkRED_Click(object sender, EventArgs e) => MarkSelected(Color.Red);
+		private void contextMenuRemoveMark_Click(object sender, EventArgs e) => MarkSelected(Color.Empty);
+
+		private void DynamListbox_DragEnter(object sender, DragEventArgs e)
+		{
+			e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
+		}
+
+		private void DragTarget_DragDrop(object sender, DragEventArgs e)
+		{
+			if (!(e.Data.GetData(DataFormats.FileDrop) is string[] files)) return;
+			foreach (string file in files) DropFile(file);
+		}
+
+		/// <summary>A dropped file becomes an attachment, opens as text, or joins the music.</summary>
+		public void DropFile(string file)
+		{
+			if (Screen == "Compose") Attach(file);
+			else if (Screen == "Culture" || Screen == "Reading") OpenText(file);
+			else if (Screen == "Music" && file.EndsWith(".mp3", StringComparison.OrdinalIgnoreCase))
+			{
+				Directory.CreateDirectory(DataFolder + "Music");
+				File.Copy(file, DataFolder + "Music/" + Path.GetFileName(file), true);
+				SetRows(RowsOf("Music"));
+			}
+		}
+
+		private void timer1_Tick(object sender, EventArgs e)
+		{
+			seconde++;
+			TimeSeconde++;
+			moment = DateTime.Now;
+			if (entreeVocale.Text.Length == 0 && !entreeVocale.Focused && timer1_first_count) entreeVocale.Text = HintParlez;
+		}
+
+		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (Screen == "Compose" && (email_tolist_chg || email_subject_chg || email_body_chg)) SaveDraft();
+			SaveSettings();
+			eventThread?.Abort();
+			DisposeComponents();
+		}
+	}
+}
