@@ -260,7 +260,7 @@ namespace Lanvano
 			int ver = body.ToLower().IndexOf("<heap00>");
             if (ver >= 0)
             {
-				ver += 6;
+				ver += "<heap00>".Length;
 				string new_body = body.Substring(0, ver) + head + body.Substring(ver);
             return new_body;
             }

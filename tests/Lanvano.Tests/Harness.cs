@@ -17,9 +17,16 @@ namespace Lanvano.Tests
 		public Harness(params string[] settings)
 		{
 			Folder = Path.Combine(Path.GetTempPath(), "lanvano-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(Path.Combine(Folder, Form1.DataFolder));
+			Directory.CreateDirectory(Folder);
 			Environment.CurrentDirectory = Folder;
-			if (settings.Length > 0) File.WriteAllLines(Settings.FilePath, settings);
+			string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Form1.DataFolder);
+			foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
+			{
+				string copy = Form1.DataFolder + file.Substring(shipped.Length);
+				Directory.CreateDirectory(Path.GetDirectoryName(copy));
+				File.Copy(file, copy);
+			}
+			File.AppendAllLines(Settings.FilePath, settings);
 			Form1.Clipboard = "";
 			Form = new Form1();
 			Form.Show();
