@@ -26,6 +26,7 @@ namespace Lanvano
 		public string Screen = "";
 		public readonly Stack<string> ScreenStack = new Stack<string>();
 		Dictionary<string, Control[]> screenControls;
+		Control[] alwaysShown;
 		List<Row> allRows = new List<Row>();
 		public string LastMessage = "";
 
@@ -43,7 +44,9 @@ namespace Lanvano
 			LoadSettingsControls();
 			Control[] menuIcons = { IconMessagerie, IconTelephone, IconServices, IconGemini, IconReglages, IconContacts };
 			Control[] boxIcons = { IconInbox, IconSentitems, IconDrafts, IconDeletedmail, IconArchive };
-			Control[] appIcons = { IconMeteo_H, IconTraduction, IconDictee, IconLecture, IconNouvelles, IconMusic, IconWeb };
+			Control[] appIcons = { IconMeteo_H, IconTraduction_H, IconDictee_H, IconLecture_H, IconNouvelles_H, IconMusic_H, IconWeb_H };
+			alwaysShown = new Control[] { entreeVocale, ChampRecherche, Dictionary_icon, Magnifier_icon, Home_Icon, ReturnMenuAvantIcon, MenuLabel, MenuAvantName,
+				Chevron0, Chevron1, Chevron2, Chevron3, pBoxPrint, pBoxHelp, pBoxKeyboard, BIOS_Logo, pBoxFiltre, labelMode };
 			Control[] box = { IconRefresh, NewEmailButton, IconDelete, IconRecherchePJ, IconRechercheRFlag, IconRechercheGFlag, IconMoveback, buttonCancel, ProgressBar1 };
 			Control[] email = { emailFromLabel, emailFrom, emailToButton, emailTo, emailSubjectLabel, emailSubject, lWind, IconReply, IconReplyAll, IconXfer, IconDelete, IconAddtoContacts, pBoxMP3play, pBoxMP3pause, Speaker };
 			Control[] compose = { emailFromLabel, emailFrom, emailToButton, emailCcButton, emailBccButton, emailTo, emailSubjectLabel, emailSubject, lWind, IconSend, IconAttach, IconSavedraft, emoji0, reponseVocale, KillVoiceMsg, Undo, Redo, Speaker };
@@ -56,7 +59,7 @@ namespace Lanvano
 				["Main"] = menuIcons, ["Messaging"] = boxIcons.Concat(new Control[] { NewEmailButton, IconRefresh }).ToArray(), ["Apps"] = appIcons,
 				["Box"] = box, ["Email"] = email, ["Compose"] = compose,
 				["Contacts"] = new Control[] { IconImport, IconDelete, SaveIcon }, ["Contact"] = contact, ["Directory"] = new Control[0],
-				["Settings"] = settings,
+				["Settings"] = settings.Concat(new Control[] { IconLanvanoWeb, linkLabel1, IconCopyright }).ToArray(),
 				["News"] = feed, ["Weather"] = feed.Concat(new Control[] { comboBoxLocalité, labelBase }).ToArray(),
 				["Translation"] = new Control[] { lWind, rWind, versLangue, labelVersLangue, Speaker },
 				["Dictation"] = new Control[] { lWind, Mic_Off, DictButton, comboBoxVR, labelDictation, Speaker, IconSpelling, Ajuster_micro },
@@ -92,16 +95,18 @@ namespace Lanvano
 			if (!back && Screen != "" && Screen != screen) ScreenStack.Push(Screen);
 			string kind = IsBox(screen) ? "Box" : screen;
 			ClearMenu();
-			foreach (Control control in screenControls.Values.SelectMany(c => c).Concat(new Control[] { webView21, webView22 })) control.Visible = false;
-			foreach (Control control in screenControls[kind]) control.Visible = true;
+			foreach (Control control in Controls) control.Visible = alwaysShown.Contains(control) || screenControls[kind].Contains(control);
 			IconMoveback.Visible = screen == "Deleted items";
-			Mic_On.Visible = false;
-			pBox_minus.Visible = false;
+			Mic_On.Visible = kind == "Dictation" && Listening;
+			Mic_Off.Visible &= !Listening;
+			pBox_minus.Visible = fullBulletins;
+			pBox_plus.Visible &= !fullBulletins;
 			DynamListBox.Visible = kind != "Web" && !screenControls[kind].Contains(lWind);
 			Screen = screen;
 			MenuLabel.Text = screen == "Main" ? "Menu" : screen;
 			MenuAvantName.Text = ScreenStack.Count > 0 ? ScreenStack.Peek() : "";
 			MenuAvantName.Visible = ScreenStack.Count > 0;
+			IconMailAvail.Visible = NewMessages > 0;
 			SetRows(RowsOf(screen));
 			if (screen == "Settings") ShowSettings();
 			if (!comboBoxHist.Items.Contains(screen)) comboBoxHist.Items.Add(screen);
@@ -152,7 +157,7 @@ namespace Lanvano
 		/// <summary>Hides the icons of the menu rows; ShowScreen shows those of the new screen.</summary>
 		public void Effacer_les_icones()
 		{
-			foreach (Control icon in new Control[] { IconGemini, IconInbox, IconSentitems, IconDrafts, IconDeletedmail, IconArchive, IconMeteo_H, IconTraduction, IconDictee, IconLecture, IconNouvelles, IconMusic, IconWeb })
+			foreach (Control icon in new Control[] { IconGemini, IconInbox, IconSentitems, IconDrafts, IconDeletedmail, IconArchive, IconMeteo_H, IconTraduction_H, IconDictee_H, IconLecture_H, IconNouvelles_H, IconMusic_H, IconWeb_H })
 				icon.Visible = false;
 		}
 
@@ -322,8 +327,9 @@ namespace Lanvano
 
 		private void comboBoxHist_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			// The first item is the list's title, "Navigation History".
 			string visited = comboBoxHist.SelectedItem as string;
-			if (visited == null || visited == Screen) return;
+			if (comboBoxHist.SelectedIndex <= 0 || visited == Screen) return;
 			if (screenControls.ContainsKey(IsBox(visited) ? "Box" : visited)) ShowScreen(visited);
 			else Navigate(visited);
 		}

@@ -1,0 +1,139 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Lanvano.Tests
+{
+	public class NavigationTests
+	{
+		static bool Logged(string sound) => Harness.WaitFor(() => File.Exists(Form1.DataFolder + "WinDirectAudio.log") && File.ReadAllText(Form1.DataFolder + "WinDirectAudio.log").Contains(sound));
+
+		[Fact]
+		public void MenuEntryOpensItsScreenAndBackReturns()
+		{
+			using (var h = new Harness())
+			{
+				h.Open("Apps");
+				Assert.Equal("Apps", h.Form.Screen);
+				Assert.Equal(new[] { "Weather", "Translation", "Dictation", "Culture", "News", "Music", "Surf the Web" }, h.Rows);
+				h.Open("Music");
+				Assert.Equal("Apps", h.Get<Label>("MenuAvantName").Text);
+				h.Click("ReturnMenuAvantIcon_Click");
+				Assert.Equal("Apps", h.Form.Screen);
+				h.Click("Home_Icon_Click");
+				Assert.Equal("Main", h.Form.Screen);
+				h.Click("IconMessagerie_H_Click");
+				Assert.Equal("InBox", h.Rows[0]);
+			}
+		}
+
+		[Fact]
+		public void TypedRequestOpensTheMatchingEntryOrBeeps()
+		{
+			using (var h = new Harness("confirmation=Min"))
+			{
+				h.Request("apps");
+				Assert.Equal("Apps", h.Form.Screen);
+				Assert.True(Logged("beep-1.MP3"));
+				h.Request("settings");
+				Assert.Equal("Settings", h.Form.Screen);
+				h.Request("xyzzy");
+				Assert.Equal("Settings", h.Form.Screen);
+				Assert.StartsWith("Not understood", h.Form.LastMessage);
+				Assert.True(Logged("R2D2-SoundBible.mp3"));
+				h.Form.LastMessage = "";
+				h.Request("   ");
+				Assert.Equal(("Settings", ""), (h.Form.Screen, h.Form.LastMessage));
+			}
+		}
+
+		[Fact]
+		public void SearchKeepsTheMatchingRowsAndAnEmptyOneRestoresThem()
+		{
+			using (var h = new Harness())
+			{
+				h.Open("Apps");
+				var search = h.Get<RichTextBox>("ChampRecherche");
+				search.Text = "web";
+				h.Key("ChampRecherche_KeyDown", "ChampRecherche", Keys.Enter);
+				Assert.Equal(new[] { "Surf the Web" }, h.Rows);
+				search.Text = "";
+				h.Click("Recherche_Bouton_Click", "Dictionary_icon");
+				Assert.Equal(7, h.Rows.Length);
+			}
+		}
+
+		[Fact]
+		public void HistoryReturnsToAVisitedScreen()
+		{
+			using (var h = new Harness())
+			{
+				h.Open("Apps");
+				h.Open("Music");
+				var history = h.Get<ComboBox>("comboBoxHist");
+				Assert.Equal(new[] { "Main", "Apps", "Music" }, history.Items.Cast<string>().Skip(1));
+				history.SelectedItem = "Apps";
+				Assert.Equal("Apps", h.Form.Screen);
+				h.Call("RechercheHist");
+				Assert.Equal(("Apps", 0), (h.Form.Screen, history.SelectedIndex));
+			}
+		}
+
+		[Fact]
+		public void CopyAddsRowsAndPasteInsertsThem()
+		{
+			using (var h = new Harness())
+			{
+				h.Open("Apps");
+				h.Open("Dictation");
+				h.Click("contextMenuPaste_Click");
+				Assert.Equal("", h.LWind.Text);
+				h.Click("ReturnMenuAvantIcon_Click");
+				h.List.SelectedIndex = 0;
+				h.Click("contextMenuCopy_Click");
+				h.List.SelectedIndex = 2;
+				h.Click("contextMenuCopy_Click");
+				h.Open("Dictation");
+				h.Click("contextMenuPaste_Click");
+				Assert.Equal("Weather Dictation ", h.LWind.Text);
+			}
+		}
+
+		[Fact]
+		public void MarkedRowIsDrawnInItsColour()
+		{
+			using (var h = new Harness())
+			{
+				h.List.SelectedIndex = 1;
+				h.Click("contextMenuMarkGREEN_Click");
+				h.List.Refresh();
+				Assert.Equal(Color.Green, ((Row)h.List.Items[1]).Mark);
+				using (var bitmap = new Bitmap(600, 86))
+				using (Graphics graphics = Graphics.FromImage(bitmap))
+				{
+					h.Call("DynamListBox_Draw", h.List, new DrawItemEventArgs(graphics, h.List.Font, new Rectangle(0, 0, 600, 86), 1, DrawItemState.None));
+					Assert.Contains(Enumerable.Range(0, 600 * 86).Select(i => bitmap.GetPixel(i % 600, i / 600).ToArgb()), c => c == Color.Green.ToArgb());
+				}
+				h.Click("contextMenuRemoveMark_Click");
+				Assert.True(((Row)h.List.Items[1]).Mark.IsEmpty);
+			}
+		}
+
+		[Fact]
+		public void TheClockTicksAndShowsTheRequestHint()
+		{
+			using (var h = new Harness())
+			{
+				int before = Form1.TimeSeconde;
+				h.Get<RichTextBox>("entreeVocale").Text = "";
+				h.Get<ListBox>("DynamListBox").Focus();
+				h.Click("timer1_Tick");
+				Assert.Equal(before + 1, Form1.TimeSeconde);
+				Assert.Equal(Form1.HintParlez, h.Get<RichTextBox>("entreeVocale").Text);
+			}
+		}
+	}
+}
