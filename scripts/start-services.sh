@@ -25,10 +25,11 @@ listen = 127.0.0.1
 ssl = no
 disable_plaintext_auth = no
 auth_mechanisms = plain login
+auth_username_format = %n
 mail_location = maildir:~/Maildir
 passdb {
   driver = passwd-file
-  args = scheme=PLAIN username_format=%n /etc/dovecot/lanvano.passwd
+  args = scheme=PLAIN /etc/dovecot/lanvano.passwd
 }
 userdb {
   driver = passwd

@@ -99,7 +99,7 @@ namespace Lanvano
 			IconMoveback.Visible = screen == "Deleted items";
 			Mic_On.Visible = kind == "Dictation" && Listening;
 			Mic_Off.Visible &= !Listening;
-			pBox_minus.Visible = fullBulletins;
+			pBox_minus.Visible = pBox_plus.Visible && fullBulletins;
 			pBox_plus.Visible &= !fullBulletins;
 			DynamListBox.Visible = kind != "Web" && !screenControls[kind].Contains(lWind);
 			Screen = screen;

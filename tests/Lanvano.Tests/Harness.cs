@@ -66,8 +66,13 @@ namespace Lanvano.Tests
 		/// <summary>Waits for a condition that another process or thread brings about.</summary>
 		public static bool WaitFor(Func<bool> condition, int seconds = 10)
 		{
-			for (int i = 0; i < seconds * 20 && !condition(); i++) { Application.DoEvents(); Thread.Sleep(50); }
-			return condition();
+			for (int i = 0; i < seconds * 20; i++)
+			{
+				if (condition()) return true;
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+			return false;
 		}
 
 		public void Dispose()
