@@ -16,6 +16,7 @@ namespace Whisper
 	{
 		public const string SoundEventName = "LanvanoSoundEvent", CommandEventName = "LanvanoCommandEvent";
 		static Thread thread;
+		static string transcript;
 		static int nextLine;
 
 		public static void Start()
@@ -38,7 +39,8 @@ namespace Whisper
 					var message = new byte[5];
 					view.Read(message, 0, 5);
 					if (Encoding.UTF8.GetString(message) != "start") continue;
-					string file = Settings.Get("speech.transcript");
+					string file = Path.GetFullPath(Settings.Get("speech.transcript"));
+					if (file != transcript) { transcript = file; nextLine = 0; }
 					string[] lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
 					if (nextLine >= lines.Length) continue;
 					byte[] text = Encoding.UTF8.GetBytes(lines[nextLine++] + "\0");

@@ -117,7 +117,11 @@ namespace Lanvano
 
 		private void pBoxMP3pause_OnMouseClick(object sender, EventArgs e)
 		{
-			if (player != null && !player.HasExited) player.Kill();
+			if (player != null && !player.HasExited)
+			{
+				player.Kill();
+				player.WaitForExit();
+			}
 			player = null;
 		}
 

@@ -77,7 +77,7 @@ namespace Lanvano.Tests
 
 		public void Dispose()
 		{
-			Form.Hide();
+			Form.Close();
 			Form.Dispose();
 		}
 	}

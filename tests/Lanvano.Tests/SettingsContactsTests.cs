@@ -25,6 +25,7 @@ namespace Lanvano.Tests
 				form.Show();
 				Assert.Equal("Male", ((ComboBox)form.Controls["comboBoxVoix"]).Text);
 				Assert.Equal("pop.example.org", Settings.Get("pop3.server"));
+				form.Close();
 			}
 		}
 
