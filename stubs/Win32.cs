@@ -35,9 +35,10 @@ internal unsafe partial class Module1
 		RichTextBox box = Box(window);
 		if (box == null || msg != 277 || (wParam & 0xFFFF) != 4) return 0;
 		int line = (int)(wParam >> 16);
-		int index = box.GetFirstCharIndexFromLine(Math.Min(line, Math.Max(box.Lines.Length - 1, 0)));
-		box.SelectionStart = Math.Max(index, 0);
-		box.SelectionLength = 0;
+		// Scrolling down to the end first, then back up to the line, leaves the line at the top.
+		box.Select(box.TextLength, 0);
+		box.ScrollToCaret();
+		box.Select(Math.Max(box.GetFirstCharIndexFromLine(Math.Min(line, box.GetLineFromCharIndex(box.TextLength))), 0), 0);
 		box.ScrollToCaret();
 		return 0;
 	}

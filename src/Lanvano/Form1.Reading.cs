@@ -24,23 +24,25 @@ namespace Lanvano
 
 		int LinesPerPage => Math.Max(1, lWind.ClientSize.Height / Math.Max(1, lWind.Font.Height));
 
+		// Mono's SelectionLength counts a line break twice: the selected text gives the length.
+
 		/// <summary>The units of lWind's text (start, length) for Word, Phrase, Paragraph or Page.</summary>
 		List<(int start, int length)> Units(string kind)
 		{
 			string text = lWind.Text;
 			if (kind == "Page")
 			{
+				var lineStarts = new List<int> { 0 };
+				for (int i = 0; i < text.Length - 1; i++) if (text[i] == '\n') lineStarts.Add(i + 1);
 				var pages = new List<(int, int)>();
-				int lines = Math.Max(1, lWind.Lines.Length);
-				for (int line = 0; line < lines; line += LinesPerPage)
+				for (int line = 0; line < lineStarts.Count; line += LinesPerPage)
 				{
-					int start = lWind.GetFirstCharIndexFromLine(line);
-					int next = line + LinesPerPage < lines ? lWind.GetFirstCharIndexFromLine(line + LinesPerPage) : text.Length;
-					pages.Add((start, next - start));
+					int next = line + LinesPerPage < lineStarts.Count ? lineStarts[line + LinesPerPage] : text.Length;
+					pages.Add((lineStarts[line], next - lineStarts[line]));
 				}
 				return pages;
 			}
-			string pattern = kind == "Word" ? @"[\w'’-]+" : kind == "Paragraph" ? @"[^\n]*\S[^\n]*" : @"[^\s.!?][^.!?]*[.!?]*";
+			string pattern = kind == "Word" ? @"[\w'’-]+" : kind == "Paragraph" ? @"[^\n]*\S[^\n]*" : @"[^\s.!?][^.!?\n]*[.!?]*";
 			return Regex.Matches(text, pattern).Cast<Match>().Select(m => (m.Index, m.Length)).ToList();
 		}
 
@@ -50,7 +52,7 @@ namespace Lanvano
 			var units = Units(objetNavigation.Text);
 			int at = lWind.SelectionStart;
 			int index = direction > 0
-				? units.FindIndex(u => lWind.SelectionLength == 0 ? u.start >= at : u.start > at)
+				? units.FindIndex(u => lWind.SelectedText.Length == 0 ? u.start >= at : u.start > at)
 				: units.FindLastIndex(u => u.start < at);
 			if (index < 0) return;
 			lWind.Select(units[index].start, units[index].length);
@@ -78,7 +80,7 @@ namespace Lanvano
 
 		private void lWind_OnClick(object sender, EventArgs e)
 		{
-			if (!Selectable || lWind.SelectionLength > 0) return;
+			if (!Selectable || lWind.SelectedText.Length > 0) return;
 			SelectAtCaret(lWind, @"[\w'’-]+");
 			texte_selectionne_mot = true;
 			texte_selectionne_phrase = false;
@@ -88,14 +90,14 @@ namespace Lanvano
 		{
 			if (!Selectable) return;
 			lWind.Select(lWind.SelectionStart, 0);
-			SelectAtCaret(lWind, @"[^\s.!?][^.!?]*[.!?]*");
+			SelectAtCaret(lWind, @"[^\s.!?][^.!?\n]*[.!?]*");
 			texte_selectionne_phrase = true;
 			texte_selectionne_mot = false;
 		}
 
 		private void rWind_OnClick(object sender, EventArgs e)
 		{
-			if (rWind.SelectionLength > 0) return;
+			if (rWind.SelectedText.Length > 0) return;
 			SelectAtCaret(rWind, @"[\w'’-]+");
 			texte_selectionne_mot = true;
 		}
@@ -105,7 +107,7 @@ namespace Lanvano
 		private void Pen_UP_OnMouseClick(object sender, EventArgs e)
 		{
 			if (penStart < 0) return;
-			int end = lWind.SelectionStart + lWind.SelectionLength;
+			int end = lWind.SelectionStart + lWind.SelectedText.Length;
 			lWind.Select(Math.Min(penStart, end), Math.Abs(end - penStart));
 			Clipboard += lWind.SelectedText;
 			penStart = -1;

@@ -102,6 +102,7 @@ namespace Lanvano
 			pBox_minus.Visible = pBox_plus.Visible && fullBulletins;
 			pBox_plus.Visible &= !fullBulletins;
 			DynamListBox.Visible = kind != "Web" && !screenControls[kind].Contains(lWind);
+			PlaceTextWindows(kind);
 			Screen = screen;
 			MenuLabel.Text = screen == "Main" ? "Menu" : screen;
 			MenuAvantName.Text = ScreenStack.Count > 0 ? ScreenStack.Peek() : "";
@@ -110,6 +111,29 @@ namespace Lanvano
 			SetRows(RowsOf(screen));
 			if (screen == "Settings") ShowSettings();
 			if (!comboBoxHist.Items.Contains(screen)) comboBoxHist.Items.Add(screen);
+		}
+
+		/// <summary>
+		/// The designer leaves the text windows and the email fields without a size: they take the
+		/// list's place, the email fields above the body, lWind and rWind side by side in Translation.
+		/// </summary>
+		void PlaceTextWindows(string kind)
+		{
+			Rectangle area = DynamListBox.Bounds;
+			if (kind == "Email" || kind == "Compose")
+			{
+				// Beside the To, Cc and Bcc buttons, where the designer puts them: From above, Subject below.
+				int x = emailToButton.Right + 8, row = emailTo.Height + 8;
+				emailFromLabel.Location = new Point(area.X, emailToButton.Top - row);
+				emailFrom.Bounds = new Rectangle(x, emailToButton.Top - row, area.Right - x, emailTo.Height);
+				emailTo.Bounds = new Rectangle(x, emailToButton.Top, area.Right - x, emailTo.Height);
+				emailSubjectLabel.Location = new Point(area.X, emailBccButton.Bottom + 8);
+				emailSubject.Bounds = new Rectangle(x, emailBccButton.Bottom + 8, area.Right - x, emailSubject.Height);
+				area = Rectangle.FromLTRB(area.X, emailSubject.Bottom + 8, area.Right, area.Bottom);
+			}
+			int half = kind == "Translation" ? area.Width / 2 : area.Width;
+			lWind.Bounds = new Rectangle(area.X, area.Y, half, area.Height);
+			rWind.Bounds = new Rectangle(area.X + half, area.Y, area.Width - half, area.Height);
 		}
 
 		List<Row> RowsOf(string screen)

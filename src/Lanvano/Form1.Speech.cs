@@ -31,14 +31,14 @@ namespace Lanvano
 
 		private void Speak_OnMouseClick(object sender, EventArgs e)
 		{
-			if (Shows(lWind) && lWind.SelectionLength > 0) Say(lWind.SelectedText);
+			if (Shows(lWind) && lWind.SelectedText.Length > 0) Say(lWind.SelectedText);
 			else if (Shows(lWind) && lWind.Text.Length > 0) Say(lWind.Text);
 			else if (SelectedRow != null) Say(SelectedRow.Text.Trim());
 		}
 
 		private void IconSpelling_Click(object sender, EventArgs e)
 		{
-			if (lWind.SelectionLength > 0) Say(string.Join(" ", lWind.SelectedText.Where(c => !char.IsWhiteSpace(c))));
+			if (lWind.SelectedText.Length > 0) Say(string.Join(" ", lWind.SelectedText.Where(c => !char.IsWhiteSpace(c))));
 		}
 
 		/// <summary>Opens the companion's sound event and waits for it on a background thread.</summary>
