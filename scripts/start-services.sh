@@ -2,6 +2,7 @@
 # Starts, on 127.0.0.1 only, what the program talks to in a run or a test here:
 #   Postfix (SMTP, port 25) and Dovecot (POP3, port 110), delivering to one local mailbox,
 #   user "lanvano" with password "lanvano" (address lanvano@localhost), in ~lanvano/Maildir;
+#   CUPS with one printer, "PDF" (cups-pdf), so that Mono's printing finds a printer;
 #   the stand-ins of stubs/: the feed server (8094), the translation service (8095) and the
 #   Gemini service (8096).
 # Run as root. Running it again restarts what is already running.
@@ -40,6 +41,11 @@ echo 'lanvano:{PLAIN}lanvano' > /etc/dovecot/lanvano.passwd
 doveadm -c "$conf" stop >/dev/null 2>&1 || true
 sleep 1
 dovecot -c "$conf"
+
+pgrep -x cupsd >/dev/null || cupsd
+for i in $(seq 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+lpadmin -d PDF
 
 pkill -f 'http.server 8094' || true
 pkill -f 'stubs/translate.py' || true

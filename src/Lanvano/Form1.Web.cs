@@ -41,7 +41,8 @@ namespace Lanvano
 		{
 			string program = "";
 			string arguments = Args(link, ref program);
-			try { StartedProgram = Process.Start(new ProcessStartInfo(program.Replace("file:///", "").Replace("file://", ""), arguments.Trim()) { UseShellExecute = false }); }
+			if (program.StartsWith("file:")) program = new Uri(program).LocalPath;
+			try { StartedProgram = Process.Start(new ProcessStartInfo(program, arguments.Trim()) { UseShellExecute = false }); }
 			catch (Win32Exception) { Message("Program not found: " + program); }
 		}
 
