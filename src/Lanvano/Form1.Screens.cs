@@ -46,7 +46,7 @@ namespace Lanvano
 			Control[] boxIcons = { IconInbox, IconSentitems, IconDrafts, IconDeletedmail, IconArchive };
 			Control[] appIcons = { IconMeteo_H, IconTraduction_H, IconDictee_H, IconLecture_H, IconNouvelles_H, IconMusic_H, IconWeb_H };
 			alwaysShown = new Control[] { entreeVocale, ChampRecherche, Dictionary_icon, Magnifier_icon, Home_Icon, ReturnMenuAvantIcon, MenuLabel, MenuAvantName,
-				Chevron0, Chevron1, Chevron2, Chevron3, pBoxPrint, pBoxHelp, pBoxKeyboard, BIOS_Logo, pBoxFiltre, labelMode };
+				Chevron0, Chevron1, Chevron2, Chevron3, pBoxPrint, pBoxHelp, pBoxKeyboard, BIOS_Logo, labelMode };
 			Control[] box = { IconRefresh, NewEmailButton, IconDelete, IconRecherchePJ, IconRechercheRFlag, IconRechercheGFlag, IconMoveback, buttonCancel, ProgressBar1 };
 			Control[] email = { emailFromLabel, emailFrom, emailToButton, emailTo, emailSubjectLabel, emailSubject, lWind, IconReply, IconReplyAll, IconXfer, IconDelete, IconAddtoContacts, pBoxMP3play, pBoxMP3pause, Speaker };
 			Control[] compose = { emailFromLabel, emailFrom, emailToButton, emailCcButton, emailBccButton, emailTo, emailSubjectLabel, emailSubject, lWind, IconSend, IconAttach, IconSavedraft, emoji0, reponseVocale, KillVoiceMsg, Undo, Redo, Speaker };
@@ -73,7 +73,10 @@ namespace Lanvano
 			};
 			Contacts.Load();
 			ShowScreen("Main");
+			timer1.Interval = 1000;
 			timer1.Start();
+			timer2.Interval = 5 * 60 * 1000;
+			timer2.Start();
 			StartSpeech();
 		}
 
@@ -168,8 +171,10 @@ namespace Lanvano
 			ShowRows(rows);
 		}
 
+		/// <summary>Shows these rows; pBoxFiltre tells when they are fewer than the screen's.</summary>
 		void ShowRows(IEnumerable<Row> rows)
 		{
+			pBoxFiltre.Visible = rows != allRows;
 			DynamListBox.Items.Clear();
 			DynamListBox.Items.AddRange(rows.ToArray());
 		}
@@ -307,6 +312,7 @@ namespace Lanvano
 		{
 			request = request.Trim();
 			if (request.Length == 0 || request == HintParlez.Trim()) return;
+			if (Module1.compare_keywords(comboBoxHist.AccessibleName, request, false)) { RechercheHist(); return; }
 			switch (Screen)
 			{
 				case "Dictation": lWind.SelectedText = request + " "; return;
@@ -346,7 +352,7 @@ namespace Lanvano
 			string words = ChampRecherche.Text.Trim();
 			if (words == HintRecherche.Trim()) words = "";
 			if (Screen == "Web" && words.Length > 0) { Navigate(words); return; }
-			ShowRows(allRows.Where(r => Module1.compare_keywords(r.Text, words, false)));
+			ShowRows(words.Length == 0 ? allRows : allRows.Where(r => Module1.compare_keywords(r.Text, words, false)).ToList());
 		}
 
 		private void comboBoxHist_SelectedIndexChanged(object sender, EventArgs e)
@@ -413,6 +419,7 @@ namespace Lanvano
 			TimeSeconde++;
 			moment = DateTime.Now;
 			if (entreeVocale.Text.Length == 0 && !entreeVocale.Focused && timer1_first_count) entreeVocale.Text = HintParlez;
+			if (ChampRecherche.Text.Length == 0 && !ChampRecherche.Focused) ChampRecherche.Text = HintRecherche;
 		}
 
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)

@@ -68,6 +68,9 @@ namespace Lanvano.Tests
 				Assert.Equal(subject, h.Get<TextBox>("emailSubject").Text);
 				Assert.StartsWith("Noon at the cafe?", h.LWind.Text);
 				Assert.True(h.Get<PictureBox>("IconMailAvail").Visible);
+				h.Click("IconAddtoContacts_Click", "IconAddtoContacts");
+				Assert.Equal(("Contact", "lanvano@localhost"), (h.Form.Screen, h.Get<TextBox>("ChampEmail").Text));
+				h.Click("ReturnMenuAvantIcon_Click");
 				h.Click("IconReply_Click", "IconReply");
 				Assert.Equal("Compose", h.Form.Screen);
 				Assert.Equal("Re: " + subject, h.Get<TextBox>("emailSubject").Text);

@@ -60,9 +60,10 @@ namespace Lanvano.Tests
 				search.Text = "web";
 				h.Key("ChampRecherche_KeyDown", "ChampRecherche", Keys.Enter);
 				Assert.Equal(new[] { "Surf the Web" }, h.Rows);
+				Assert.True(h.Get<PictureBox>("pBoxFiltre").Visible);
 				search.Text = "";
 				h.Click("Recherche_Bouton_Click", "Dictionary_icon");
-				Assert.Equal(7, h.Rows.Length);
+				Assert.Equal((7, false), (h.Rows.Length, h.Get<PictureBox>("pBoxFiltre").Visible));
 			}
 		}
 
@@ -77,8 +78,8 @@ namespace Lanvano.Tests
 				Assert.Equal(new[] { "Main", "Apps", "Music" }, history.Items.Cast<string>().Skip(1));
 				history.SelectedItem = "Apps";
 				Assert.Equal("Apps", h.Form.Screen);
-				h.Call("RechercheHist");
-				Assert.Equal(("Apps", 0), (h.Form.Screen, history.SelectedIndex));
+				h.Request("history");
+				Assert.Equal(("Apps", 0, true, false), (h.Form.Screen, history.SelectedIndex, history.Visible, h.Get<PictureBox>("Dictionary_icon").Visible));
 			}
 		}
 
