@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Email;
 using MimeKit;
@@ -41,7 +42,6 @@ namespace Lanvano
 		void EditEmail(string to, string subject, string body)
 		{
 			ShowScreen("Compose");
-			MenuLabel.Text = Messagerie_Nouvmsg[0].Trim();
 			Attachments.Clear();
 			emailFrom.Text = Settings.Get("mail.address");
 			emailTo.Text = to;
@@ -91,12 +91,10 @@ namespace Lanvano
 		/// <summary>Reads the recipient field: addresses, then those after "Cc:" and after "Bcc:".</summary>
 		static List<InternetAddressList> Recipients(string field)
 		{
-			string[] parts = field.Split(new[] { "Cc:", "Bcc:" }, StringSplitOptions.None);
-			int cc = field.IndexOf("Cc:"), bcc = field.IndexOf("Bcc:");
-			string to = parts[0], ccText = "", bccText = "";
-			if (cc >= 0 && (bcc < 0 || cc < bcc)) { ccText = parts[1]; if (bcc >= 0) bccText = parts[2]; }
-			else if (bcc >= 0) { bccText = parts[1]; if (cc > bcc) ccText = parts[2]; }
-			return new[] { to, ccText, bccText }.Select(t => t.Trim().Trim(',').Trim().Length == 0 ? new InternetAddressList() : InternetAddressList.Parse(t)).ToList();
+			string[] parts = Regex.Split(field, @"\b(Cc|Bcc):");
+			var lists = new Dictionary<string, string> { ["To"] = parts[0], ["Cc"] = "", ["Bcc"] = "" };
+			for (int i = 1; i + 1 < parts.Length; i += 2) lists[parts[i]] += parts[i + 1] + ",";
+			return new[] { "To", "Cc", "Bcc" }.Select(k => lists[k].Trim(' ', ',')).Select(t => t.Length == 0 ? new InternetAddressList() : InternetAddressList.Parse(t)).ToList();
 		}
 
 		MimeMessage ComposedMessage()

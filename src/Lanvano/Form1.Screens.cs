@@ -80,12 +80,13 @@ namespace Lanvano
 			StartSpeech();
 		}
 
-		static readonly Dictionary<string, string> screenOfRow = new Dictionary<string, string>
+		/// <summary>The screen a menu row opens, or null for a row that is no menu entry.</summary>
+		static string ScreenOfRow(string row)
 		{
-			["Messaging"] = "Messaging", ["Directory"] = "Directory", ["Apps"] = "Apps", ["Ask Gemini"] = "Gemini", ["Settings"] = "Settings", ["Contacts"] = "Contacts",
-			["InBox"] = "InBox", ["Sent items"] = "Sent items", ["Drafts"] = "Drafts", ["Deleted items"] = "Deleted items", ["Archives"] = "Archives",
-			["Weather"] = "Weather", ["Translation"] = "Translation", ["Dictation"] = "Dictation", ["Culture"] = "Culture", ["News"] = "News", ["Music"] = "Music", ["Surf the Web"] = "Web",
-		};
+			row = row.Trim();
+			if (!Menu_Principal.Concat(Boîtes).Concat(Applications).Any(r => r.Trim() == row)) return null;
+			return row == "Ask Gemini" ? "Gemini" : row == "Surf the Web" ? "Web" : row;
+		}
 
 		static bool IsBox(string screen) => Boîtes.Any(b => b.Trim() == screen);
 
@@ -107,7 +108,7 @@ namespace Lanvano
 			DynamListBox.Visible = kind != "Web" && !screenControls[kind].Contains(lWind);
 			PlaceTextWindows(kind);
 			Screen = screen;
-			MenuLabel.Text = screen == "Main" ? "Menu" : screen;
+			MenuLabel.Text = screen == "Main" ? "Menu" : screen == "Compose" ? Messagerie_Nouvmsg[0].Trim() : screen;
 			MenuAvantName.Text = ScreenStack.Count > 0 ? ScreenStack.Peek() : "";
 			MenuAvantName.Visible = ScreenStack.Count > 0;
 			IconMailAvail.Visible = NewMessages > 0;
@@ -194,7 +195,8 @@ namespace Lanvano
 		public void OpenRow(Row row)
 		{
 			if (row == null) return;
-			if (row.Item == null && screenOfRow.TryGetValue(row.Text.Trim(), out string screen))
+			string screen = row.Item == null ? ScreenOfRow(row.Text) : null;
+			if (screen != null)
 			{
 				ShowScreen(screen);
 				return;

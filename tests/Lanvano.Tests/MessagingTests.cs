@@ -134,6 +134,25 @@ namespace Lanvano.Tests
 		}
 
 		[Fact]
+		public void RecipientsArePickedInTheDirectoryIntoToCcAndBcc()
+		{
+			using (var h = new Harness())
+			{
+				Contacts.All.AddRange(new[] { new Contact { LastName = "Roy", Email = "roy@example.org" }, new Contact { LastName = "Côté", Email = "cote@example.org" } });
+				h.Click("NewEmailButton_Click", "NewEmailButton");
+				h.Click("emailToButton_Click", "emailToButton");
+				h.Open(h.Rows[0]);
+				h.Click("emailCcButton_Click", "emailCcButton");
+				h.Open(h.Rows[1]);
+				h.Click("emailBccButton_Click", "emailBccButton");
+				h.Open(h.Rows[0]);
+				Assert.Equal(("Compose", "roy@example.org Cc: cote@example.org Bcc: roy@example.org"), (h.Form.Screen, h.Get<TextBox>("emailTo").Text));
+				var message = (MimeKit.MimeMessage)h.Call("ComposedMessage");
+				Assert.Equal(("roy@example.org", "cote@example.org", "roy@example.org"), (message.To.ToString(), message.Cc.ToString(), message.Bcc.ToString()));
+			}
+		}
+
+		[Fact]
 		public void EmptyOrInvalidRecipientIsRefused()
 		{
 			using (var h = new Harness())
