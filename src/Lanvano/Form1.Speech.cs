@@ -25,7 +25,7 @@ namespace Lanvano
 				voice.SelectVoiceByHints(comboBoxVoix.Text == "Male" ? VoiceGender.Male : VoiceGender.Female);
 				voice.SetOutputToWaveFile(DataFolder + "speech.wav");
 				try { voice.Speak(text); }
-				catch (System.ComponentModel.Win32Exception) { LastMessage = "No speech synthesizer (espeak-ng)"; }
+				catch (System.ComponentModel.Win32Exception) { Message("No speech synthesizer (espeak-ng)"); }
 			}
 		}
 

@@ -27,8 +27,7 @@ namespace Lanvano
 			if (Screen != "Web") ShowScreen("Web");
 			WebAddress = url;
 			AddHistory(url);
-			try { webView21.Source = new Uri(url); }
-			catch (Exception error) when (error is DllNotFoundException || error is EntryPointNotFoundException || error is PlatformNotSupportedException || error is WebView2RuntimeNotFoundException) { }
+			webView21.Source = new Uri(url);
 		}
 
 		void AddHistory(string address)
