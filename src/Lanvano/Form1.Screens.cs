@@ -152,17 +152,17 @@ namespace Lanvano
 				case "Directory": return Contacts.All.Select(c => new Row(c.LastName + " " + c.FirstName + " — " + c.Phone, c)).ToList();
 				case "News": return NewsRows();
 				case "Weather": return WeatherRows();
-				case "Culture": return FileRows("Culture", "*.txt");
-				case "Music": return FileRows("Music", "*.mp3");
+				case "Culture": return FileRows("Culture", ".txt");
+				case "Music": return FileRows("Music", ".mp3");
 				default: return new List<Row>();
 			}
 		}
 
-		static List<Row> FileRows(string folder, string pattern)
+		static List<Row> FileRows(string folder, string extension)
 		{
 			string path = DataFolder + folder;
 			if (!Directory.Exists(path)) return new List<Row>();
-			return Directory.GetFiles(path).Where(f => f.EndsWith(pattern.Substring(1), StringComparison.OrdinalIgnoreCase)).OrderBy(f => f)
+			return Directory.GetFiles(path).Where(f => f.EndsWith(extension, StringComparison.OrdinalIgnoreCase)).OrderBy(f => f)
 				.Select(f => new Row(Path.GetFileNameWithoutExtension(f), f)).ToList();
 		}
 
@@ -314,13 +314,13 @@ namespace Lanvano
 		{
 			request = request.Trim();
 			if (request.Length == 0 || request == HintParlez.Trim()) return;
-			if (Module1.compare_keywords(comboBoxHist.AccessibleName, request, false)) { RechercheHist(); return; }
 			switch (Screen)
 			{
 				case "Dictation": lWind.SelectedText = request + " "; return;
 				case "Gemini": AskGemini(request); return;
 				case "Web": Navigate(request); return;
 			}
+			if (Module1.compare_keywords(comboBoxHist.AccessibleName, request, false)) { RechercheHist(); return; }
 			Row row = allRows.FirstOrDefault(r => Module1.compare_keywords(r.Text, request, false))
 				?? Menu_Principal.Select(r => new Row(r)).FirstOrDefault(r => Module1.compare_keywords(r.Text, request, false));
 			if (row == null)

@@ -124,6 +124,37 @@ namespace Lanvano.Tests
 		}
 
 		[Fact]
+		public void LongListsPageForwardAndBack()
+		{
+			using (var h = new Harness())
+			{
+				Contacts.All.AddRange(Enumerable.Range(1, 40).Select(i => new Contact { LastName = "Name" + i }));
+				h.Open("Contacts");
+				h.Click("forward_arrow_Click", "pBoxForward_arrow");
+				Assert.True(h.List.TopIndex > 0);
+				h.Click("backward_arrow_Click", "pBoxBackward_arrow");
+				Assert.Equal(0, h.List.TopIndex);
+			}
+		}
+
+		[Fact]
+		public void DroppedSongJoinsTheMusic()
+		{
+			using (var h = new Harness())
+			{
+				File.WriteAllBytes("song.mp3", new byte[] { 0xFF, 0xFB });
+				h.Open("Apps");
+				h.Open("Music");
+				var data = new DataObject(DataFormats.FileDrop, new[] { Path.GetFullPath("song.mp3") });
+				var drop = new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+				h.Call("DynamListbox_DragEnter", h.List, drop);
+				Assert.Equal(DragDropEffects.Copy, drop.Effect);
+				h.Call("DragTarget_DragDrop", h.List, drop);
+				Assert.Equal(new[] { "Silence", "song" }, h.Rows);
+			}
+		}
+
+		[Fact]
 		public void TheClockTicksAndShowsTheRequestHint()
 		{
 			using (var h = new Harness())
