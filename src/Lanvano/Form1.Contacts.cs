@@ -90,11 +90,12 @@ namespace Lanvano
 		void ShowSettings()
 		{
 			string[] captions = { "Name", "Email address", "POP3 server", "POP3 password", "SMTP server", "SMTP password" };
+			Label[] labels = { labelContactNom, labelContactPrenom, labelContactTelephone, labelContactEmail, labelContactAdresse, labelContactCodePostal };
 			for (int i = 0; i < accountKeys.Length; i++)
 			{
 				AccountFields[i].Text = Settings.Get(accountKeys[i]);
 				AccountFields[i].ReadOnly = false;
-				new[] { labelContactNom, labelContactPrenom, labelContactTelephone, labelContactEmail, labelContactAdresse, labelContactCodePostal }[i].Text = captions[i];
+				labels[i].Text = captions[i];
 			}
 			ChampEmail.PasswordChar = ChampCodePostal.PasswordChar = seePasswords ? '\0' : (char)1;
 			IconEyeOpen.Visible = IconEyeOpen2.Visible = seePasswords;

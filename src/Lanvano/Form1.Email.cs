@@ -13,7 +13,7 @@ namespace Lanvano
 {
 	public partial class Form1
 	{
-		string openEmailPath, openBox;
+		string openEmailPath, openBox, draftPath;
 		MimeMessage openEmail;
 		public readonly List<string> Attachments = new List<string>();
 
@@ -27,7 +27,12 @@ namespace Lanvano
 			openBox = Screen;
 			openEmailPath = path;
 			openEmail = MimeMessage.Load(path);
-			if (Screen == "Drafts") { EditEmail(openEmail.To.ToString(), openEmail.Subject, openEmail.TextBody); return; }
+			if (Screen == "Drafts")
+			{
+				EditEmail(openEmail.To.ToString(), openEmail.Subject, openEmail.TextBody);
+				draftPath = path;
+				return;
+			}
 			ShowScreen("Email");
 			emailFrom.Text = openEmail.From.ToString();
 			emailTo.Text = openEmail.To.ToString();
@@ -42,6 +47,7 @@ namespace Lanvano
 		void EditEmail(string to, string subject, string body)
 		{
 			ShowScreen("Compose");
+			draftPath = null;
 			Attachments.Clear();
 			emailFrom.Text = Settings.Get("mail.address");
 			emailTo.Text = to;
@@ -128,17 +134,21 @@ namespace Lanvano
 				Message("Email not sent: " + error.Message);
 				return;
 			}
+			if (draftPath != null) File.Delete(draftPath);
+			draftPath = null;
 			email_tolist_chg = email_subject_chg = email_body_chg = false;
 			Message("Email sent");
 			ShowScreen("Messaging");
 		}
 
+		/// <summary>Files the email being written in Drafts, in place of the draft it was opened from.</summary>
 		public void SaveDraft()
 		{
 			MimeMessage message;
 			try { message = ComposedMessage(); }
 			catch (ParseException) { message = new MimeMessage { Subject = emailSubject.Text, Body = new TextPart("plain") { Text = lWind.Text } }; }
-			Mail.Store("Drafts", message);
+			if (draftPath != null) File.Delete(draftPath);
+			draftPath = Mail.Store("Drafts", message);
 			email_tolist_chg = email_subject_chg = email_body_chg = false;
 		}
 

@@ -129,7 +129,7 @@ namespace Lanvano.Tests
 				Assert.Equal(("Compose", subject), (h.Form.Screen, h.Get<TextBox>("emailSubject").Text));
 				h.LWind.Text = "Finished later";
 				h.Form.Close();
-				Assert.Equal(2, Mail.Messages("Drafts").Count());
+				Assert.Equal("Finished later", MimeKit.MimeMessage.Load(Mail.Messages("Drafts").Single()).TextBody.Trim());
 			}
 		}
 
