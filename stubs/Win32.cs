@@ -27,6 +27,8 @@ internal unsafe partial class Module1
 		return box == null ? 0 : box.GetLineFromCharIndex(box.GetCharIndexFromPosition(new System.Drawing.Point(1, 1)));
 	}
 
+	// A RichTextBox's scroll bar follows its text, so the move is left to WM_VSCROLL; like Win32
+	// this answers the position before the move.
 	internal static int SetScrollPos(HWND__* window, int bar, int pos, int redraw) => GetScrollPos(window, bar);
 
 	// WM_VSCROLL (277) with SB_THUMBPOSITION (4): the high word of wParam is the line to show on top.

@@ -45,11 +45,6 @@ namespace Lanvano
 			catch (Win32Exception) { Message("Program not found: " + program); }
 		}
 
-		void OpenLink(string link)
-		{
-			if (link.ToLower().Contains(".exe")) StartLink(link); else Navigate(link);
-		}
-
 		private void webBrowser1_Navigated(object sender, WebBrowserNavigatedEventArgs e) => AddHistory(e.Url.ToString());
 
 		private void webView21_NavigationStarting(object sender, CoreWebView2NavigationStartingEventArgs e)
@@ -58,9 +53,9 @@ namespace Lanvano
 			AddHistory(e.Uri);
 		}
 
-		private void lrWind_LinkClicked(object sender, LinkClickedEventArgs e) => OpenLink(e.LinkText);
+		private void lrWind_LinkClicked(object sender, LinkClickedEventArgs e) => Navigate(e.LinkText);
 
-		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => OpenLink(e.Link.LinkData as string ?? linkLabel1.Text);
+		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => Navigate(e.Link.LinkData as string ?? linkLabel1.Text);
 
 		private void pBoxHelp_Click(object sender, EventArgs e) => Navigate("https://www.qta-app.example/qta/");
 

@@ -107,8 +107,6 @@ namespace Lanvano.Tests
 				h.LWind.Select(h.LWind.GetFirstCharIndexFromLine(120), 0);
 				h.LWind.ScrollToCaret();
 				Application.DoEvents();
-				h.Click("lWind_OnVScroll", "lWind");
-				Application.DoEvents();
 				int top = right.GetLineFromCharIndex(right.GetCharIndexFromPosition(new System.Drawing.Point(1, 1)));
 				Assert.True(top > 50, "right pane at line " + top);
 			}
