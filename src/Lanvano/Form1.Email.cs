@@ -112,7 +112,7 @@ namespace Lanvano
 			message.Cc.AddRange(recipients[1]);
 			message.Bcc.AddRange(recipients[2]);
 			message.Subject = emailSubject.Text;
-			var body = new BodyBuilder { TextBody = lWind.Text };
+			var body = new BodyBuilder { TextBody = lWind.Text, HtmlBody = Convert_html(lWind.Text) };
 			foreach (string file in Attachments) body.Attachments.Add(file);
 			message.Body = body.ToMessageBody();
 			return message;

@@ -44,7 +44,9 @@ namespace Lanvano
 		{
 			var bulletin = (Bulletin)row.Item;
 			ShowScreen("Bulletin");
-			lWind.Text = bulletin.Title + "\n\n" + bulletin.Description;
+			lWind.Text = bulletin.Title;
+			nSaut(2);
+			lWind.AppendText(bulletin.Description);
 		}
 
 		void ShowMoreInfo(bool more)

@@ -254,13 +254,13 @@ namespace Lanvano
 
 		private void DynamListBox_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Enter) OpenRow(SelectedRow);
+			if (e.KeyCode == Keys.Enter) DoubleClick();
 		}
 
 		private void pBoxRSS_OK_Click(object sender, EventArgs e)
 		{
 			if (Screen == "Translation") Translate();
-			else OpenRow(SelectedRow);
+			else DoubleClick();
 		}
 
 		int PageRows => Math.Max(1, DynamListBox.ClientSize.Height / Math.Max(1, DynamListBox.ItemHeight));
