@@ -85,13 +85,7 @@ namespace Lanvano
 			if (openEmail == null) return;
 			MimeMessage forwarded = openEmail;
 			EditEmail("", "Fwd: " + forwarded.Subject, Quoted);
-			string folder = Mail.BoxFolder("Attachments");
-			foreach (MimePart part in forwarded.Attachments.OfType<MimePart>())
-			{
-				string path = folder + part.FileName;
-				using (FileStream stream = File.Create(path)) part.Content.DecodeTo(stream);
-				Attachments.Add(path);
-			}
+			foreach (MimePart part in forwarded.Attachments.OfType<MimePart>()) Attachments.Add(Mail.SaveAttachment(part, "Attachments"));
 		}
 
 		/// <summary>Reads the recipient field: addresses, then those after "Cc:" and after "Bcc:".</summary>

@@ -12,6 +12,7 @@ namespace Lanvano
 	public partial class Form1
 	{
 		int penStart = -1;
+		const string WordPattern = @"[\w'’-]+", PhrasePattern = @"[^\s.!?][^.!?\n]*[.!?]*", ParagraphPattern = @"[^\n]*\S[^\n]*";
 
 		void OpenText(string file)
 		{
@@ -23,8 +24,6 @@ namespace Lanvano
 		}
 
 		int LinesPerPage => Math.Max(1, lWind.ClientSize.Height / Math.Max(1, lWind.Font.Height));
-
-		// Mono's SelectionLength counts a line break twice: the selected text gives the length.
 
 		/// <summary>The units of lWind's text (start, length) for Word, Phrase, Paragraph or Page.</summary>
 		List<(int start, int length)> Units(string kind)
@@ -42,7 +41,7 @@ namespace Lanvano
 				}
 				return pages;
 			}
-			string pattern = kind == "Word" ? @"[\w'’-]+" : kind == "Paragraph" ? @"[^\n]*\S[^\n]*" : @"[^\s.!?][^.!?\n]*[.!?]*";
+			string pattern = kind == "Word" ? WordPattern : kind == "Paragraph" ? ParagraphPattern : PhrasePattern;
 			return Regex.Matches(text, pattern).Cast<Match>().Select(m => (m.Index, m.Length)).ToList();
 		}
 
@@ -51,8 +50,10 @@ namespace Lanvano
 		{
 			var units = Units(objetNavigation.Text);
 			int at = lWind.SelectionStart;
+			// Mono's SelectionLength counts a line break twice: the selected text gives the length.
+			bool caretOnly = lWind.SelectedText.Length == 0;
 			int index = direction > 0
-				? units.FindIndex(u => lWind.SelectedText.Length == 0 ? u.start >= at : u.start > at)
+				? units.FindIndex(u => caretOnly ? u.start >= at : u.start > at)
 				: units.FindLastIndex(u => u.start < at);
 			if (index < 0) return;
 			lWind.Select(units[index].start, units[index].length);
@@ -81,7 +82,7 @@ namespace Lanvano
 		private void lWind_OnClick(object sender, EventArgs e)
 		{
 			if (!Selectable || lWind.SelectedText.Length > 0) return;
-			SelectAtCaret(lWind, @"[\w'’-]+");
+			SelectAtCaret(lWind, WordPattern);
 			texte_selectionne_mot = true;
 			texte_selectionne_phrase = false;
 		}
@@ -90,7 +91,7 @@ namespace Lanvano
 		{
 			if (!Selectable) return;
 			lWind.Select(lWind.SelectionStart, 0);
-			SelectAtCaret(lWind, @"[^\s.!?][^.!?\n]*[.!?]*");
+			SelectAtCaret(lWind, PhrasePattern);
 			texte_selectionne_phrase = true;
 			texte_selectionne_mot = false;
 		}
@@ -98,7 +99,7 @@ namespace Lanvano
 		private void rWind_OnClick(object sender, EventArgs e)
 		{
 			if (rWind.SelectedText.Length > 0) return;
-			SelectAtCaret(rWind, @"[\w'’-]+");
+			SelectAtCaret(rWind, WordPattern);
 			texte_selectionne_mot = true;
 		}
 

@@ -101,10 +101,7 @@ namespace Lanvano
 		{
 			if (Screen == "Music") return SelectedRow?.Item as string ?? mp3play_file;
 			MimePart voice = openEmail?.Attachments.OfType<MimePart>().FirstOrDefault(a => IsMp3(a.FileName));
-			if (voice == null) return mp3play_file;
-			string path = Email.Mail.BoxFolder("Voice") + voice.FileName;
-			using (FileStream stream = File.Create(path)) voice.Content.DecodeTo(stream);
-			return path;
+			return voice == null ? mp3play_file : Email.Mail.SaveAttachment(voice, "Voice");
 		}
 
 		private void pBoxMP3play_OnMouseClick(object sender, EventArgs e)

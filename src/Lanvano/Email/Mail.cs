@@ -47,6 +47,14 @@ namespace Email
 			}
 		}
 
+		/// <summary>Writes an attachment, decoded, into a folder of the store; returns its path.</summary>
+		public static string SaveAttachment(MimePart part, string folder)
+		{
+			string path = BoxFolder(folder) + part.FileName;
+			using (FileStream stream = File.Create(path)) part.Content.DecodeTo(stream);
+			return path;
+		}
+
 		public static Color Mark(MimeMessage message)
 		{
 			string mark = message.Headers[MarkHeader];
