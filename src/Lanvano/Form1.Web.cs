@@ -61,37 +61,31 @@ namespace Lanvano
 
 		private void IconLanvanoWeb_Click(object sender, EventArgs e) => Navigate(webView22.Source.ToString());
 
-		/// <summary>Prints lWind's text, else the rows, through a preview controller into PNG pages of the data folder.</summary>
-		public string[] Print()
+		/// <summary>Prints lWind's text, else the rows, on the default printer; returns the number of pages.</summary>
+		public int Print()
 		{
 			string[] lines = Shows(lWind) && lWind.Text.Length > 0 ? lWind.Lines : DynamListBox.Items.Cast<object>().Select(r => r.ToString().Trim()).ToArray();
-			int next = 0;
-			var document = new PrintDocument();
-			var controller = new PreviewPrintController();
-			document.PrintController = controller;
-			document.PrintPage += (s, page) =>
+			int next = 0, pages = 0;
+			using (var document = new PrintDocument { DocumentName = MenuLabel.Text })
 			{
-				float y = page.MarginBounds.Top;
-				using (var font = new Font("Arial", 12))
-					while (next < lines.Length && y + font.Height < page.MarginBounds.Bottom)
-					{
-						page.Graphics.DrawString(lines[next++], font, Brushes.Black, page.MarginBounds.Left, y);
-						y += font.Height;
-					}
-				page.HasMorePages = next < lines.Length;
-			};
-			document.Print();
-			string folder = DataFolder + "Print/";
-			Directory.CreateDirectory(folder);
-			return controller.GetPreviewPageInfo().Select((p, i) =>
-			{
-				string file = folder + "page" + (i + 1) + ".png";
-				p.Image.Save(file, System.Drawing.Imaging.ImageFormat.Png);
-				return file;
-			}).ToArray();
+				document.PrintPage += (s, page) =>
+				{
+					pages++;
+					float y = page.MarginBounds.Top;
+					using (var font = new Font("Arial", 12))
+						while (next < lines.Length && y + font.Height < page.MarginBounds.Bottom)
+						{
+							page.Graphics.DrawString(lines[next++], font, Brushes.Black, page.MarginBounds.Left, y);
+							y += font.Height;
+						}
+					page.HasMorePages = next < lines.Length;
+				};
+				document.Print();
+				return pages;
+			}
 		}
 
-		private void pBoxPrint_Click(object sender, EventArgs e) => Message("Printed: " + string.Join(", ", Print()));
+		private void pBoxPrint_Click(object sender, EventArgs e) => Message("Printed on " + new PrinterSettings().PrinterName + ": " + MenuLabel.Text + ", " + Print() + " page(s)");
 
 		private void pBoxKeyboard_Click(object sender, EventArgs e)
 		{

@@ -62,20 +62,26 @@ namespace Lanvano.Tests
 			}
 		}
 
+		/// <summary>Through the CUPS printer "PDF" of scripts/start-services.sh, which writes ~/PDF/*.pdf.</summary>
 		[Fact]
-		public void PrintWritesTheTextToPages()
+		public void PrintGoesToThePrinter()
 		{
 			using (var h = new Harness())
 			{
-				string[] rows = (string[])h.Call("Print");
-				Assert.Single(rows);
+				string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+				string[] before = Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
 				h.Open("Apps");
 				h.Open("Culture");
 				h.Open("Sample");
 				h.LWind.Text = string.Join("\n", Enumerable.Range(1, 150).Select(i => "Line " + i));
-				string[] pages = (string[])h.Call("Print");
-				Assert.True(pages.Length > 1);
-				Assert.All(pages, p => Assert.True(new FileInfo(p).Length > 0));
+				h.Click("pBoxPrint_Click", "pBoxPrint");
+				Assert.Matches("^Printed on PDF: Reading, [2-9] page", h.Form.LastMessage);
+				Assert.True(Harness.WaitFor(() => Directory.Exists(folder) && Directory.GetFiles(folder).Except(before).Any(pdf =>
+				{
+					var text = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+					string printed = text.StandardOutput.ReadToEnd();
+					return printed.Contains("Line 1\n") && printed.Contains("Line 150");
+				}), 30));
 			}
 		}
 
