@@ -56,7 +56,7 @@ namespace Lanvano
 		}
 
 		Contact editedContact;
-		string[] contactCaptions;
+		static readonly string[] contactCaptions = { "Last name", "First name", "Phone", "Email", "Address", "City", "Postal code", "Country" };
 		TextBox[] ContactFields => new[] { ChampNom, ChampPrenom, ChampTelephone, ChampEmail, ChampAdresse, ChampVille, ChampCodePostal, ChampPays };
 		Label[] ContactLabels => new[] { labelContactNom, labelContactPrenom, labelContactTelephone, labelContactEmail, labelContactAdresse, labelContactVille, labelContactCodePostal, labelContactPays };
 
@@ -70,10 +70,10 @@ namespace Lanvano
 		};
 		static readonly string[] accountKeys = { "name", "mail.address", "pop3.server", "pop3.password", "smtp.server", "smtp.password" };
 		TextBox[] AccountFields => new[] { ChampNom, ChampPrenom, ChampTelephone, ChampEmail, ChampAdresse, ChampCodePostal };
+		Label[] AccountLabels => new[] { labelContactNom, labelContactPrenom, labelContactTelephone, labelContactEmail, labelContactAdresse, labelContactCodePostal };
 
 		void LoadSettingsControls()
 		{
-			contactCaptions = ContactLabels.Select(l => l.Text).ToArray();
 			foreach (var setting in SettingControls)
 				if (Settings.Values.ContainsKey(setting.Key)) setting.Value.Text = Settings.Get(setting.Key);
 		}
@@ -90,13 +90,15 @@ namespace Lanvano
 		void ShowSettings()
 		{
 			string[] captions = { "Name", "Email address", "POP3 server", "POP3 password", "SMTP server", "SMTP password" };
-			Label[] labels = { labelContactNom, labelContactPrenom, labelContactTelephone, labelContactEmail, labelContactAdresse, labelContactCodePostal };
 			for (int i = 0; i < accountKeys.Length; i++)
 			{
 				AccountFields[i].Text = Settings.Get(accountKeys[i]);
 				AccountFields[i].ReadOnly = false;
-				labels[i].Text = captions[i];
+				AccountLabels[i].Text = captions[i];
 			}
+			labelTTS.Text = "Voice";
+			labelFluxRss.Text = "News feeds";
+			labelConfirmationVocale.Text = "Vocal confirmation";
 			ChampEmail.PasswordChar = ChampCodePostal.PasswordChar = seePasswords ? '\0' : (char)1;
 			IconEyeOpen.Visible = IconEyeOpen2.Visible = seePasswords;
 			IconEyeClosed.Visible = IconEyeClosed2.Visible = !seePasswords;
@@ -110,7 +112,6 @@ namespace Lanvano
 			string[] values = (contact ?? new Contact()).Fields;
 			for (int i = 0; i < ContactFields.Length; i++)
 			{
-				ContactLabels[i].Text = contactCaptions[i];
 				ContactFields[i].Text = values[i];
 				ContactFields[i].ReadOnly = !editable;
 				ContactFields[i].PasswordChar = '\0';

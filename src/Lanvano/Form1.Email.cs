@@ -38,7 +38,6 @@ namespace Lanvano
 			emailTo.Text = openEmail.To.ToString();
 			emailSubject.Text = openEmail.Subject;
 			lWind.Text = openEmail.TextBody ?? "";
-			pBoxMP3play.Visible = pBoxMP3pause.Visible = openEmail.Attachments.Any(a => IsMp3(a.ContentDisposition?.FileName));
 		}
 
 		static bool IsMp3(string name) => name != null && name.EndsWith(".mp3", StringComparison.OrdinalIgnoreCase);
@@ -46,9 +45,9 @@ namespace Lanvano
 		/// <summary>Opens the compose screen with these values; the change flags start cleared.</summary>
 		void EditEmail(string to, string subject, string body)
 		{
+			Attachments.Clear();
 			ShowScreen("Compose");
 			draftPath = null;
-			Attachments.Clear();
 			emailFrom.Text = Settings.Get("mail.address");
 			emailTo.Text = to;
 			emailSubject.Text = subject;
@@ -85,7 +84,7 @@ namespace Lanvano
 			if (openEmail == null) return;
 			MimeMessage forwarded = openEmail;
 			EditEmail("", "Fwd: " + forwarded.Subject, Quoted);
-			foreach (MimePart part in forwarded.Attachments.OfType<MimePart>()) Attachments.Add(Mail.SaveAttachment(part, "Attachments"));
+			foreach (MimePart part in forwarded.Attachments.OfType<MimePart>()) Attach(Mail.SaveAttachment(part, "Attachments"));
 		}
 
 		/// <summary>Reads the recipient field: addresses, then those after "Cc:" and after "Bcc:".</summary>
@@ -184,6 +183,7 @@ namespace Lanvano
 			Attachments.Add(file);
 			attach_file1 = file;
 			attach_open = true;
+			ShowVoiceMessageIcon();
 			Message("Attached: " + Path.GetFileName(file));
 		}
 

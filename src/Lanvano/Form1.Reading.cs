@@ -103,7 +103,12 @@ namespace Lanvano
 			texte_selectionne_mot = true;
 		}
 
-		private void Pen_DOWN_OnMouseClick(object sender, EventArgs e) => penStart = lWind.SelectionStart;
+		private void Pen_DOWN_OnMouseClick(object sender, EventArgs e)
+		{
+			penStart = lWind.SelectionStart;
+			Pen_DOWN.Visible = false;
+			Pen_UP.Visible = true;
+		}
 
 		private void Pen_UP_OnMouseClick(object sender, EventArgs e)
 		{
@@ -112,6 +117,8 @@ namespace Lanvano
 			lWind.Select(Math.Min(penStart, end), Math.Abs(end - penStart));
 			Clipboard += lWind.SelectedText;
 			penStart = -1;
+			Pen_UP.Visible = false;
+			Pen_DOWN.Visible = true;
 		}
 
 		static readonly Dictionary<string, string> languages = new Dictionary<string, string>

@@ -53,7 +53,7 @@ namespace Lanvano
 			Control[] contact = { labelContactNom, ChampNom, labelContactPrenom, ChampPrenom, labelContactTelephone, ChampTelephone, labelContactEmail, ChampEmail, labelContactAdresse, ChampAdresse, labelContactVille, ChampVille, labelContactCodePostal, ChampCodePostal, labelContactPays, ChampPays, Relation, SaveIcon };
 			Control[] settings = { comboBoxVoix, labelTTS, comboBoxFlux, comboBoxFlux2, comboBoxFlux3, labelFluxRss, comboBoxConfirmationVocale, labelConfirmationVocale, comboBoxLocalité, labelBase, comboBoxServeur, labelServeur, numPortp, labelPortp, numPorts, labelPorts, comboBoxTLSp, labelTLSp, comboBoxTLSs, labelTLSs, comboBoxCasque, labelCasque, comboBoxVR, labelDictation, IconEyeOpen, IconEyeClosed, IconEyeOpen2, IconEyeClosed2, SaveIcon,
 				labelContactNom, ChampNom, labelContactPrenom, ChampPrenom, labelContactTelephone, ChampTelephone, labelContactEmail, ChampEmail, labelContactAdresse, ChampAdresse, labelContactCodePostal, ChampCodePostal };
-			Control[] feed = { pBox_plus, pBox_minus, IconDelNouv, pBoxSelect_OK, Speaker };
+			Control[] feed = { pBox_plus, pBox_minus, IconDelNouv, Speaker };
 			screenControls = new Dictionary<string, Control[]>
 			{
 				["Main"] = menuIcons, ["Messaging"] = boxIcons.Concat(new Control[] { NewEmailButton, IconRefresh }).ToArray(), ["Apps"] = appIcons,
@@ -61,7 +61,7 @@ namespace Lanvano
 				["Contacts"] = new Control[] { IconImport, IconDelete, SaveIcon }, ["Contact"] = contact, ["Directory"] = new Control[0],
 				["Settings"] = settings.Concat(new Control[] { IconLanvanoWeb, linkLabel1, IconCopyright }).ToArray(),
 				["News"] = feed, ["Weather"] = feed.Concat(new Control[] { comboBoxLocalité, labelBase }).ToArray(),
-				["Translation"] = new Control[] { lWind, rWind, versLangue, labelVersLangue, Speaker },
+				["Translation"] = new Control[] { lWind, rWind, versLangue, labelVersLangue, pBoxSelect_OK, Speaker },
 				["Dictation"] = new Control[] { lWind, Mic_Off, DictButton, comboBoxVR, labelDictation, Speaker, IconSpelling, Ajuster_micro },
 				["Culture"] = new Control[] { objetNavigation, pBoxForward_arrow, pBoxBackward_arrow, Speaker },
 				["Reading"] = new Control[] { lWind, objetNavigation, pBoxForward_arrow, pBoxBackward_arrow, PagenoUpDown, Page_label, Pen_UP, Pen_DOWN, Speaker, IconSpelling },
@@ -71,6 +71,10 @@ namespace Lanvano
 				["Gemini"] = new Control[] { lWind, Speaker },
 				["Bulletin"] = new Control[] { lWind, Speaker, IconSpelling },
 			};
+			// The Messaging list starts with "Write a message": the box icons move down one row.
+			foreach (Control icon in boxIcons) icon.Top += (IconArchive.Top - IconInbox.Top) / (Boîtes.Length - 1);
+			// SaveIcon has no size in the designers: it takes that of the other action icons, in their row.
+			SaveIcon.Bounds = new Rectangle(SaveIcon.Left, IconDelete.Top, IconDelete.Width, IconDelete.Height);
 			Contacts.Load();
 			ShowScreen("Main");
 			timer1.Interval = 1000;
@@ -100,21 +104,93 @@ namespace Lanvano
 			string kind = IsBox(screen) ? "Box" : screen;
 			ClearMenu();
 			foreach (Control control in Controls) control.Visible = alwaysShown.Contains(control) || screenControls[kind].Contains(control);
+			// Of the controls that share a spot, the one that the state calls for shows.
 			IconMoveback.Visible = screen == "Deleted items";
+			IconRefresh.Visible &= !IconMoveback.Visible;
 			Mic_On.Visible = kind == "Dictation" && Listening;
 			Mic_Off.Visible &= !Listening;
 			pBox_minus.Visible = pBox_plus.Visible && fullBulletins;
 			pBox_plus.Visible &= !fullBulletins;
-			DynamListBox.Visible = kind != "Web" && !screenControls[kind].Contains(lWind);
-			PlaceTextWindows(kind);
+			if (kind != "Reading") penStart = -1;
+			Pen_UP.Visible &= penStart >= 0;
+			Pen_DOWN.Visible &= penStart < 0;
+			// In Dictation the print and keyboard icons give way to Ajuster_micro and DictButton.
+			pBoxPrint.Visible = pBoxKeyboard.Visible = kind != "Dictation";
+			DynamListBox.Visible = kind != "Web" && kind != "Settings" && kind != "Contact" && !screenControls[kind].Contains(lWind);
+			KeepOwnText(screen);
 			Screen = screen;
+			compteurSelectItem = compteurSelectItemPrevious = -1;
 			MenuLabel.Text = screen == "Main" ? "Menu" : screen == "Compose" ? Messagerie_Nouvmsg[0].Trim() : screen;
 			MenuAvantName.Text = ScreenStack.Count > 0 ? ScreenStack.Peek() : "";
 			MenuAvantName.Visible = ScreenStack.Count > 0;
 			IconMailAvail.Visible = NewMessages > 0;
-			SetRows(RowsOf(screen));
+			ShowPlayButtons();
+			ShowVoiceMessageIcon();
 			if (screen == "Settings") ShowSettings();
+			if (screen == "Contact") for (int i = 0; i < ContactLabels.Length; i++) ContactLabels[i].Text = contactCaptions[i];
+			PlaceControls(kind);
+			SetRows(RowsOf(screen));
 			if (!comboBoxHist.Items.Contains(screen)) comboBoxHist.Items.Add(screen);
+		}
+
+		/// <summary>The text that Dictation, Translation and Ask Gemini each keep in lWind while another screen shows.</summary>
+		readonly Dictionary<string, string> ownTexts = new Dictionary<string, string>();
+
+		void KeepOwnText(string screen)
+		{
+			string[] owners = { "Dictation", "Translation", "Gemini" };
+			if (owners.Contains(Screen)) ownTexts[Screen] = lWind.Text;
+			if (owners.Contains(screen)) lWind.Text = ownTexts.TryGetValue(screen, out string text) ? text : "";
+		}
+
+		/// <summary>
+		/// Places, for this screen, what the designers leave without a place or a size: the text
+		/// windows, the settings and contact rows, labelDictation beside comboBoxVR, which it names,
+		/// and the controls that would otherwise share a spot with another.
+		/// </summary>
+		void PlaceControls(string kind)
+		{
+			PlaceTextWindows(kind);
+			labelDictation.Location = new Point(comboBoxVR.Left - labelDictation.Width - 8, comboBoxVR.Top);
+			if (kind == "Settings")
+				PlaceRows(new Control[] { labelTTS, labelFluxRss, null, null, labelConfirmationVocale, labelServeur }.Concat(AccountLabels).ToArray(),
+					new Control[] { comboBoxVoix, comboBoxFlux, comboBoxFlux2, comboBoxFlux3, comboBoxConfirmationVocale, comboBoxServeur }.Concat(AccountFields).ToArray());
+			if (kind == "Contact") PlaceRows(ContactLabels.Concat(new Control[] { null }).ToArray(), ContactFields.Concat(new Control[] { Relation }).ToArray());
+			foreach (Control control in new Control[] { SaveIcon, NewEmailButton, pBoxSelect_OK })
+				if (control.Visible) PlaceFree(control);
+		}
+
+		/// <summary>
+		/// Lays out rows of a caption (or none) and its field in the list's place, left of the
+		/// controls that the designer put there: heights are the controls' own, the caption column
+		/// is as wide as the widest caption, the fields take the rest.
+		/// </summary>
+		void PlaceRows(Control[] captions, Control[] fields)
+		{
+			Rectangle area = DynamListBox.Bounds;
+			int right = Controls.Cast<Control>().Where(c => c.Visible && c != DynamListBox && !captions.Contains(c) && !fields.Contains(c) && c.Bounds.IntersectsWith(area))
+				.Select(c => c.Left).DefaultIfEmpty(area.Right).Min() - 8;
+			int x = area.X + captions.Where(c => c != null).Max(c => c.Width) + 8;
+			int pitch = Math.Min(area.Height / fields.Length, captions.Concat(fields).Where(c => c != null).Max(c => c.Height) * 3 / 2);
+			for (int i = 0; i < fields.Length; i++)
+			{
+				if (captions[i] != null) captions[i].Location = new Point(area.X, area.Y + i * pitch);
+				fields[i].Bounds = new Rectangle(x, area.Y + i * pitch, right - x, fields[i].Height);
+				if (fields[i] is ComboBox choice) choice.Select(0, 0);
+			}
+		}
+
+		/// <summary>Moves the control along its row to the first place, from the left, where it covers no other visible control.</summary>
+		void PlaceFree(Control control)
+		{
+			var others = Controls.Cast<Control>().Where(c => c.Visible && c != control).Select(c => c.Bounds).ToList();
+			for (int x = DynamListBox.Left; x + control.Width <= ClientSize.Width; x += 4)
+			{
+				var place = new Rectangle(new Point(x, control.Top), control.Size);
+				if (others.Any(place.IntersectsWith)) continue;
+				control.Left = x;
+				return;
+			}
 		}
 
 		/// <summary>
@@ -145,7 +221,7 @@ namespace Lanvano
 			switch (IsBox(screen) ? "Box" : screen)
 			{
 				case "Main": return Menu_Principal.Select(r => new Row(r)).ToList();
-				case "Messaging": return Boîtes.Select(r => new Row(r)).ToList();
+				case "Messaging": return Messagerie_Nouvmsg.Concat(Boîtes).Select(r => new Row(r)).ToList();
 				case "Apps": return Applications.Select(r => new Row(r)).ToList();
 				case "Box": return BoxRows(screen);
 				case "Contacts": return Contacts.All.Select(c => new Row(c.LastName + ", " + c.FirstName, c)).ToList();
@@ -195,6 +271,7 @@ namespace Lanvano
 		public void OpenRow(Row row)
 		{
 			if (row == null) return;
+			if (row.Item == null && row.Text == Messagerie_Nouvmsg[0]) { NewEmailButton_Click(this, EventArgs.Empty); return; }
 			string screen = row.Item == null ? ScreenOfRow(row.Text) : null;
 			if (screen != null)
 			{
@@ -238,16 +315,23 @@ namespace Lanvano
 			e.DrawFocusRectangle();
 		}
 
+		/// <summary>
+		/// compteurSelectItemPrevious is the row that was selected before a click. A mouse press
+		/// selects the clicked row before Click, and raises SelectedIndexChanged before Click on
+		/// Windows, after it under Mono: only a change made without the mouse counts here.
+		/// </summary>
 		private void DynamListBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			compteurSelectItemPrevious = compteurSelectItem;
 			compteurSelectItem = DynamListBox.SelectedIndex;
+			if (MouseButtons == MouseButtons.None) compteurSelectItemPrevious = compteurSelectItem;
 		}
 
+		/// <summary>A first click on a row selects it; a click on the row already selected opens it.</summary>
 		private void DynamListBox_Click(object sender, EventArgs e)
 		{
-			if (compteurSelectItem == compteurSelectItemPrevious) OpenRow(SelectedRow);
-			compteurSelectItemPrevious = compteurSelectItem;
+			compteurSelectItem = DynamListBox.SelectedIndex;
+			if (compteurSelectItem >= 0 && compteurSelectItem == compteurSelectItemPrevious) OpenRow(SelectedRow);
+			else compteurSelectItemPrevious = compteurSelectItem;
 		}
 
 		private void DynamListBox_DoubleClick(object sender, EventArgs e) => OpenRow(SelectedRow);
@@ -422,6 +506,7 @@ namespace Lanvano
 			moment = DateTime.Now;
 			if (entreeVocale.Text.Length == 0 && !entreeVocale.Focused && timer1_first_count) entreeVocale.Text = HintParlez;
 			if (ChampRecherche.Text.Length == 0 && !ChampRecherche.Focused) ChampRecherche.Text = HintRecherche;
+			if (player != null && player.HasExited) { player = null; ShowPlayButtons(); }
 		}
 
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)

@@ -94,14 +94,34 @@ namespace Lanvano
 			Attach(path);
 		}
 
-		private void KillVoiceMsg_OnMouseClick(object sender, EventArgs e) => Attachments.RemoveAll(IsMp3);
+		private void KillVoiceMsg_OnMouseClick(object sender, EventArgs e)
+		{
+			Attachments.RemoveAll(IsMp3);
+			ShowVoiceMessageIcon();
+		}
+
+		/// <summary>KillVoiceMsg shows in the speaker's place while the email being written carries a voice message.</summary>
+		void ShowVoiceMessageIcon()
+		{
+			KillVoiceMsg.Visible = Screen == "Compose" && Attachments.Any(IsMp3);
+			Speaker.Visible = Shows(Speaker) && !KillVoiceMsg.Visible;
+		}
+
+		MimePart VoiceMessage => openEmail?.Attachments.OfType<MimePart>().FirstOrDefault(a => IsMp3(a.FileName));
 
 		/// <summary>The MP3 to play: the selected song, else the voice message of the open email.</summary>
 		string Mp3File()
 		{
 			if (Screen == "Music") return SelectedRow?.Item as string ?? mp3play_file;
-			MimePart voice = openEmail?.Attachments.OfType<MimePart>().FirstOrDefault(a => IsMp3(a.FileName));
-			return voice == null ? mp3play_file : Email.Mail.SaveAttachment(voice, "Voice");
+			return VoiceMessage == null ? mp3play_file : Email.Mail.SaveAttachment(VoiceMessage, "Voice");
+		}
+
+		/// <summary>In Music, and for an email's voice message, play shows while nothing plays and pause while the player runs.</summary>
+		void ShowPlayButtons()
+		{
+			bool shown = Screen == "Music" || Screen == "Email" && VoiceMessage != null, playing = player != null && !player.HasExited;
+			pBoxMP3play.Visible = shown && !playing;
+			pBoxMP3pause.Visible = shown && playing;
 		}
 
 		private void pBoxMP3play_OnMouseClick(object sender, EventArgs e)
@@ -110,6 +130,7 @@ namespace Lanvano
 			if (!File.Exists(mp3play_file)) { Message("MP3 not found: " + mp3play_file); return; }
 			pBoxMP3pause_OnMouseClick(sender, e);
 			player = Process.Start(new ProcessStartInfo("WinDirectAudio.exe", "\"" + Path.GetFullPath(mp3play_file) + "\"") { WorkingDirectory = DataFolder, WindowStyle = ProcessWindowStyle.Hidden });
+			ShowPlayButtons();
 		}
 
 		private void pBoxMP3pause_OnMouseClick(object sender, EventArgs e)
@@ -120,6 +141,7 @@ namespace Lanvano
 				player.WaitForExit();
 			}
 			player = null;
+			ShowPlayButtons();
 		}
 
 		private void IconDelmp3_Click(object sender, EventArgs e)

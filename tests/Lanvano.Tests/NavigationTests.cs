@@ -26,7 +26,38 @@ namespace Lanvano.Tests
 				h.Click("Home_Icon_Click");
 				Assert.Equal("Main", h.Form.Screen);
 				h.Click("IconMessagerie_H_Click");
-				Assert.Equal("InBox", h.Rows[0]);
+				Assert.Equal(new[] { "Write a message", "InBox" }, h.Rows.Take(2));
+				h.Request("write a message");
+				Assert.Equal(("Compose", "Write a message"), (h.Form.Screen, h.Get<Label>("MenuLabel").Text));
+			}
+		}
+
+		/// <summary>A mouse click on a row, as the window system hands it to the list: button down, then up.</summary>
+		static void ClickRow(Harness h, int row)
+		{
+			Rectangle bounds = h.List.GetItemRectangle(row);
+			var at = (IntPtr)((bounds.Y + bounds.Height / 2) << 16 | (bounds.X + 10));
+			var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			wndProc.Invoke(h.List, new object[] { Message.Create(h.List.Handle, 0x201, (IntPtr)1, at) });
+			wndProc.Invoke(h.List, new object[] { Message.Create(h.List.Handle, 0x202, IntPtr.Zero, at) });
+			Application.DoEvents();
+		}
+
+		[Fact]
+		public void AFirstClickSelectsARowAndASecondOneOpensIt()
+		{
+			using (var h = new Harness())
+			{
+				ClickRow(h, 1);
+				Assert.Equal(("Main", 1), (h.Form.Screen, h.List.SelectedIndex));
+				ClickRow(h, 2);
+				Assert.Equal(("Main", 2), (h.Form.Screen, h.List.SelectedIndex));
+				ClickRow(h, 2);
+				Assert.Equal("Apps", h.Form.Screen);
+				ClickRow(h, 0);
+				Assert.Equal("Apps", h.Form.Screen);
+				ClickRow(h, 0);
+				Assert.Equal("Weather", h.Form.Screen);
 			}
 		}
 
@@ -80,6 +111,30 @@ namespace Lanvano.Tests
 				Assert.Equal("Apps", h.Form.Screen);
 				h.Request("history");
 				Assert.Equal(("Apps", 0, true, false), (h.Form.Screen, history.SelectedIndex, history.Visible, h.Get<PictureBox>("Dictionary_icon").Visible));
+			}
+		}
+
+		[Fact]
+		public void DictationTranslationAndGeminiEachShowTheirOwnText()
+		{
+			using (var h = new Harness())
+			{
+				h.Open("Ask Gemini");
+				h.Request("how far is the moon");
+				h.Click("Home_Icon_Click");
+				h.Open("Apps");
+				h.Open("Dictation");
+				Assert.Equal("", h.LWind.Text);
+				h.Request("dear friend");
+				h.Click("ReturnMenuAvantIcon_Click");
+				h.Open("Translation");
+				Assert.Equal("", h.LWind.Text);
+				h.Click("ReturnMenuAvantIcon_Click");
+				h.Open("Dictation");
+				Assert.Equal("dear friend ", h.LWind.Text);
+				h.Click("Home_Icon_Click");
+				h.Open("Ask Gemini");
+				Assert.EndsWith("how far is the moon", h.LWind.Text);
 			}
 		}
 

@@ -91,6 +91,10 @@ namespace Lanvano.Tests
 				Assert.StartsWith("Translation not available in Korean", h.Form.LastMessage);
 				h.Get<ComboBox>("versLangue").SelectedItem = "in Spanish";
 				Assert.Equal("La casa es grande", h.Get<RichTextBox>("rWind").Text.Trim());
+				h.LWind.Text = "The cat is black";
+				Assert.True(h.Get<PictureBox>("pBoxSelect_OK").Visible);
+				h.Click("pBoxRSS_OK_Click", "pBoxSelect_OK");
+				Assert.Equal("El gato es negro", h.Get<RichTextBox>("rWind").Text.Trim());
 			}
 		}
 

@@ -87,6 +87,27 @@ namespace Lanvano.Tests
 		}
 
 		[Fact]
+		public void TheVoiceMessageOfAnEmailPlaysUntilPaused()
+		{
+			using (var h = new Harness())
+			{
+				var body = new MimeKit.BodyBuilder { TextBody = "Listen." };
+				body.Attachments.Add(Form1.DataFolder + "Music/Silence.mp3");
+				Email.Mail.Store("InBox", new MimeKit.MimeMessage { Subject = "Voice", Body = body.ToMessageBody() });
+				h.Open("Messaging");
+				h.Open("InBox");
+				h.Open(h.Rows.Single());
+				var play = (h.Get<PictureBox>("pBoxMP3play"), h.Get<PictureBox>("pBoxMP3pause"));
+				Assert.Equal((true, false), (play.Item1.Visible, play.Item2.Visible));
+				h.Click("pBoxMP3play_OnMouseClick", "pBoxMP3play");
+				Assert.Equal((false, true), (play.Item1.Visible, play.Item2.Visible));
+				Assert.True(Harness.WaitFor(() => File.Exists(Form1.DataFolder + "WinDirectAudio.log") && File.ReadAllText(Form1.DataFolder + "WinDirectAudio.log").Contains("Voice/Silence.mp3")));
+				h.Click("pBoxMP3pause_OnMouseClick", "pBoxMP3pause");
+				Assert.Equal((true, false), (play.Item1.Visible, play.Item2.Visible));
+			}
+		}
+
+		[Fact]
 		public void VoiceMessageIsRecordedAttachedAndRemoved()
 		{
 			using (var h = new Harness())
