@@ -107,6 +107,7 @@ namespace Lanvano
 			// Of the controls that share a spot, the one that the state calls for shows.
 			IconMoveback.Visible = screen == "Deleted items";
 			IconRefresh.Visible &= !IconMoveback.Visible;
+			ProgressBar1.Visible &= bWorker_email.IsBusy;
 			Mic_On.Visible = kind == "Dictation" && Listening;
 			Mic_Off.Visible &= !Listening;
 			pBox_minus.Visible = pBox_plus.Visible && fullBulletins;

@@ -71,12 +71,18 @@ namespace Lanvano
 				document.PrintPage += (s, page) =>
 				{
 					pages++;
+					// Mono draws a printed page in points, its bounds and fonts being in hundredths of an inch.
+					if (Type.GetType("Mono.Runtime") != null) page.Graphics.ScaleTransform(0.72f, 0.72f);
 					float y = page.MarginBounds.Top;
 					using (var font = new Font("Arial", 12))
-						while (next < lines.Length && y + font.Height < page.MarginBounds.Bottom)
+					using (var noClip = new StringFormat(StringFormatFlags.NoClip))
+						while (next < lines.Length)
 						{
-							page.Graphics.DrawString(lines[next++], font, Brushes.Black, page.MarginBounds.Left, y);
-							y += font.Height;
+							// A line longer than the page is wide wraps within the margins (unclipped: Mono clips it short).
+							float height = Math.Max(font.GetHeight(page.Graphics), page.Graphics.MeasureString(lines[next], font, page.MarginBounds.Width).Height);
+							if (y + height > page.MarginBounds.Bottom && y > page.MarginBounds.Top) break;
+							page.Graphics.DrawString(lines[next++], font, Brushes.Black, new RectangleF(page.MarginBounds.Left, y, page.MarginBounds.Width, height), noClip);
+							y += height;
 						}
 					page.HasMorePages = next < lines.Length;
 				};

@@ -73,14 +73,14 @@ namespace Lanvano.Tests
 				h.Open("Apps");
 				h.Open("Culture");
 				h.Open("Sample");
-				h.LWind.Text = string.Join("\n", Enumerable.Range(1, 150).Select(i => "Line " + i));
+				h.LWind.Text = string.Join(" ", Enumerable.Range(1, 40).Select(i => "word" + i)) + "\n" + string.Join("\n", Enumerable.Range(1, 150).Select(i => "Line " + i));
 				h.Click("pBoxPrint_Click", "pBoxPrint");
 				Assert.Matches("^Printed on PDF: Reading, [2-9] page", h.Form.LastMessage);
 				Assert.True(Harness.WaitFor(() => Directory.Exists(folder) && Directory.GetFiles(folder).Except(before).Any(pdf =>
 				{
 					var text = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
 					string printed = text.StandardOutput.ReadToEnd();
-					return printed.Contains("Line 1\n") && printed.Contains("Line 150");
+					return printed.Contains("word40") && printed.Contains("Line 1\n") && printed.Contains("Line 150");
 				}), 30));
 			}
 		}
