@@ -113,7 +113,8 @@ namespace Lanvano
 		string Mp3File()
 		{
 			if (Screen == "Music") return SelectedRow?.Item as string ?? mp3play_file;
-			return VoiceMessage == null ? mp3play_file : Email.Mail.SaveAttachment(VoiceMessage, "Voice");
+			MimePart voice = VoiceMessage;
+			return voice == null ? mp3play_file : Email.Mail.SaveAttachment(voice, "Voice");
 		}
 
 		/// <summary>In Music, and for an email's voice message, play shows while nothing plays and pause while the player runs.</summary>
