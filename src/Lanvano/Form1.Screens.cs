@@ -460,6 +460,8 @@ namespace Lanvano
 		{
 			if (string.IsNullOrEmpty(Clipboard)) return;
 			RichTextBox target = Shows(lWind) ? lWind : entreeVocale;
+			if (target.Text == HintParlez) target.Clear();
+			target.Focus();
 			target.SelectedText = Clipboard;
 		}
 

@@ -159,6 +159,25 @@ namespace Lanvano.Tests
 		}
 
 		[Fact]
+		public void APastedRowRunsAsARequestFromAFieldShowingTheHint()
+		{
+			using (var h = new Harness())
+			{
+				var field = h.Get<RichTextBox>("entreeVocale");
+				field.Text = Form1.HintParlez;
+				h.List.SelectedIndex = Array.IndexOf(h.Rows, "Apps");
+				h.Click("contextMenuCopy_Click");
+				h.List.SelectedIndex = Array.IndexOf(h.Rows, "Messaging");
+				h.List.Focus();
+				h.Click("contextMenuPaste_Click");
+				Application.DoEvents();
+				Assert.Equal(("Apps", true), (field.Text.Trim(), field.Focused));
+				h.Key("ChampEntreeVocale_KeyUp", "entreeVocale", Keys.Enter);
+				Assert.Equal("Apps", h.Form.Screen);
+			}
+		}
+
+		[Fact]
 		public void MarkedRowIsDrawnInItsColour()
 		{
 			using (var h = new Harness())
