@@ -525,7 +525,7 @@ internal partial class Module1
 			processStartInfo.Arguments = "C:/LANVANO_APPS/R2D2-SoundBible.mp3";
 		}
 		processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-		System.Diagnostics.Process.Start(processStartInfo);
+		System.Diagnostics.Process.Start(processStartInfo)?.Dispose();
 	}
 
 	internal static void readmail()
@@ -542,9 +542,8 @@ internal partial class Module1
 		while (true)
 		{
 			bool lastWord = false;
-			// Spaces are looked for before tabs, so with "a\tb c" the first word is "a\tb"; a tab
-			// splits only when the rest holds no space.
-			int separator = keywords.IndexOf(" ");
+			// The first space or tab ends the word, so "a\tb c" gives "a", "b" and "c".
+			int separator = keywords.IndexOfAny(new char[] { ' ', '\t' });
 			if (separator < 0)
 			{
 				separator = keywords.IndexOf("\t");
@@ -611,11 +610,11 @@ internal partial class Module1
 		sbyte* end = startaddr + range;
 		sbyte* expected = matchstr;
 		sbyte* current = startaddr;
-		while (current < end)
+		// The match is detected on the step after its last byte, so the loop takes one more
+		// step once the whole pattern has matched, also when it ends at the last byte in range.
+		while (current < end || *expected == 0)
 		{
 			sbyte wanted = *expected;
-			// The match is only detected on the step after its last byte, so a match ending
-			// exactly at the last byte in range is not reported.
 			if (wanted == 0)
 			{
 				sbyte* matchEnd = matchstr;
@@ -636,6 +635,8 @@ internal partial class Module1
 			}
 			else
 			{
+				// The partial match is dropped and the search starts again one byte after its start.
+				current -= expected - matchstr;
 				expected = matchstr;
 			}
 			current++;

@@ -2464,7 +2464,7 @@ namespace Lanvano
             // 
             this.emailBccButton.AccessibleDescription = "bouton BCC";
             this.emailBccButton.AccessibleName = "emailBccButton";
-            this.emailBccButton.AccessibleRole = System.Windows.Forms.AccessibleRole.TitleBar;
+            this.emailBccButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.emailBccButton.Cursor = System.Windows.Forms.Cursors.Hand;
             this.emailBccButton.Location = new System.Drawing.Point(178, 372);
             this.emailBccButton.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);

@@ -76,7 +76,8 @@ namespace Lanvano
 		private void OnSoundEventReceived()
 		{
 			var bytes = new byte[1024];
-			using (var view = MemoryMappedFile.CreateOrOpen("SharedMemory", 1024).CreateViewStream()) view.Read(bytes, 0, bytes.Length);
+			using (var map = MemoryMappedFile.CreateOrOpen("SharedMemory", 1024))
+			using (var view = map.CreateViewStream()) view.Read(bytes, 0, bytes.Length);
 			int end = Array.IndexOf(bytes, (byte)0);
 			string text = Encoding.UTF8.GetString(bytes, 0, end < 0 ? bytes.Length : end).Trim();
 			if (Screen == "Dictation") lWind.AppendText(text + " ");

@@ -2595,7 +2595,7 @@ namespace Lanvano
             this.emailBccButton.AccessibleName = "emailBccButton";
             // The title-bar role affects only what screen readers announce for this button, not
             // how it behaves.
-            this.emailBccButton.AccessibleRole = System.Windows.Forms.AccessibleRole.TitleBar;
+            this.emailBccButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.emailBccButton.Cursor = System.Windows.Forms.Cursors.Hand;
             this.emailBccButton.Location = new System.Drawing.Point(178, 372);
             this.emailBccButton.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);

@@ -174,8 +174,8 @@ namespace Lanvano
         {
             // The mapping is created or opened under the fixed name "SharedMemory" with a
             // 1024-byte capacity, so the companion process must open the same name and size. The
-            // handle is never disposed here, so the mapping stays alive for the life of this form.
-            var memoryFile = System.IO.MemoryMappedFiles.MemoryMappedFile.CreateOrOpen("SharedMemory", 1024);
+            // handle is disposed after the write; the companion's own handle keeps the mapping.
+            using (var memoryFile = System.IO.MemoryMappedFiles.MemoryMappedFile.CreateOrOpen("SharedMemory", 1024))
 
             // Écrire le message
             using (var stream = memoryFile.CreateViewStream())
@@ -206,13 +206,20 @@ namespace Lanvano
                 // failed wait loops straight back into another wait.
                 Module1.WaitForSingleObject(hEvent, uint.MaxValue);
                 // Invoke needs a window handle. Events that arrive before the handle exists, or
-                // after it is destroyed, are dropped rather than queued.
+                // after it is destroyed (also between the check and Invoke), are dropped rather
+                // than queued.
                 if (this.IsHandleCreated)
                 {
                     // The handler is marshalled to the UI thread because it touches controls.
                     // Invoke blocks this thread until the handler finishes, so a second signal
                     // that arrives meanwhile is handled only after the first one completes.
-                    this.Invoke((Action)OnSoundEventReceived);
+                    try
+                    {
+                        this.Invoke((Action)OnSoundEventReceived);
+                    }
+                    catch (InvalidOperationException) when (!this.IsHandleCreated)
+                    {
+                    }
                 }
             }
         }

@@ -17,25 +17,29 @@ namespace Lanvano.Tests
 		}
 
 		[Fact]
-		public void EveryWordMustMatchAndSpacesSplitBeforeTabs()
+		public void EveryWordMustMatchAndSpacesOrTabsSplitThem()
 		{
 			Assert.True(Module1.compare_keywords("       Sent items", "SENT  items ", false));
 			Assert.False(Module1.compare_keywords("       Sent items", "sent mail", false));
 			Assert.True(Module1.compare_keywords("Surf the Web", "surf\tweb", false));
-			Assert.False(Module1.compare_keywords("Surf the Web", "surf\tweb the", false));
+			Assert.True(Module1.compare_keywords("Surf the Web", "surf\tweb the", false));
+			Assert.False(Module1.compare_keywords("Surf the Web", "surf\tweb news", false));
 			Assert.True(Module1.compare_keywords("anything", "", false));
 		}
 
 		[Fact]
-		public unsafe void SearchMatchFindsAMatchThatEndsBeforeTheLastByte()
+		public unsafe void SearchMatchFindsAMatchAnywhereInRange()
 		{
 			byte[] text = Encoding.ASCII.GetBytes("hello world\0");
 			byte[] inner = Encoding.ASCII.GetBytes("o w\0"), last = Encoding.ASCII.GetBytes("world\0"), none = Encoding.ASCII.GetBytes("xyz\0");
-			fixed (byte* start = text, a = inner, b = last, c = none)
+			byte[] repeated = Encoding.ASCII.GetBytes("aaab\0"), restart = Encoding.ASCII.GetBytes("aab\0");
+			fixed (byte* start = text, a = inner, b = last, c = none, r = repeated, p = restart)
 			{
 				Assert.Equal((IntPtr)(start + 4), (IntPtr)Module1.search_match((sbyte*)start, 11, (sbyte*)a));
-				Assert.Equal(IntPtr.Zero, (IntPtr)Module1.search_match((sbyte*)start, 11, (sbyte*)b));
+				Assert.Equal((IntPtr)(start + 6), (IntPtr)Module1.search_match((sbyte*)start, 11, (sbyte*)b));
+				Assert.Equal(IntPtr.Zero, (IntPtr)Module1.search_match((sbyte*)start, 10, (sbyte*)b));
 				Assert.Equal(IntPtr.Zero, (IntPtr)Module1.search_match((sbyte*)start, 11, (sbyte*)c));
+				Assert.Equal((IntPtr)(r + 1), (IntPtr)Module1.search_match((sbyte*)r, 4, (sbyte*)p));
 			}
 		}
 
