@@ -2593,7 +2593,7 @@ namespace Lanvano
             // 
             this.emailBccButton.AccessibleDescription = "BCC Button";
             this.emailBccButton.AccessibleName = "emailBccButton";
-            // The title-bar role affects only what screen readers announce for this button, not
+            // The push-button role affects only what screen readers announce for this button, not
             // how it behaves.
             this.emailBccButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.emailBccButton.Cursor = System.Windows.Forms.Cursors.Hand;
