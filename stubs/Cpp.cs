@@ -1,7 +1,7 @@
 // Stand-in for the MSVC C runtime and C++ standard library internals that the C++ helper module
 // (Module1) was linked against: memmove, the *_s string functions, operator new, the library's
-// own helper functions and the std/msclr/b types. Each type is an empty struct of the module's
-// layout; each function does what its call sites show, with managed memory doing the work.
+// own helper functions and the std, msclr and buffers types. Each type is an empty struct of the
+// module's layout; each function does what its call sites show, with managed memory doing the work.
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -10,14 +10,17 @@ namespace std
 {
 	public struct _One_then_variadic_args_t { }
 	public struct _Zero_then_variadic_args_t { }
-	public struct bv { } public struct du { } public struct dt { } public struct ea { } public struct ev { }
-	public struct jn { } public struct jo { } public struct jp { } public struct jr { } public struct locale { }
-	public struct lt { } public struct mo { } public struct mr { } public struct oh { } public struct pa { }
-	public struct pc { } public struct pd { } public struct qj { } public struct qk { } public struct ql { }
-	public struct qm { } public struct qo { } public struct tw { } public struct uf { } public struct uv { }
-	public struct vs { } public struct vt { } public struct vv { } public struct vz { } public struct wa { }
-	public struct wc { } public struct wq { }
-	public struct vo { public struct sentry { } }
+	public struct basic_string { } public struct string_val { } public struct wstring { } public struct wstring_val { }
+	public struct string_vector { } public struct string_vector_iterator { } public struct string_vector_const_iterator { }
+	public struct cstring_vector { } public struct int_pointer_vector { } public struct int_pointer_allocator { }
+	public struct int_pointer_vector_pair { } public struct dword_vector { } public struct vector_pair { }
+	public struct email_coding_vector { } public struct email_coding_allocator { }
+	public struct bulletin_vector { } public struct bulletin_allocator { } public struct bulletin_vector_pair { }
+	public struct bulletin_vector_val { } public struct bulletin_backout { }
+	public struct string_list { } public struct list_allocator { } public struct list_node { } public struct list_iterator { }
+	public struct list_pair { } public struct list_val { } public struct list_storage { } public struct list_node_storage { }
+	public struct node_storage { } public struct char_wrapper { } public struct flags { } public struct locale { }
+	public struct stream { public struct sentry { } }
 
 	/// <summary>std::string: a zero-terminated byte string in unmanaged memory.</summary>
 	public unsafe struct @string
@@ -47,7 +50,7 @@ namespace std
 	}
 }
 
-namespace std.chrono { public struct vh { } }
+namespace std.chrono { public struct duration { } }
 
 namespace std.experimental.filesystem.v1
 {
@@ -55,11 +58,15 @@ namespace std.experimental.filesystem.v1
 	public enum perms { none = 0, all = 0x1FF, unknown = 0xFFFF }
 	public struct file_status { }
 	public struct path { }
-	public struct br { public struct __l2 { public struct ty { } } }
+	public struct preferred_separator { }
 }
 
-namespace msclr.interop.details { public struct mq { } }
-namespace b { public struct fd { } public struct np { } public struct om { } public struct wo { } public struct wp { } public struct ws { } public struct wt { } }
+namespace msclr.interop.details { public struct char_buffer { } }
+namespace buffers
+{
+	public struct char_array_13 { } public struct char_array_38 { } public struct char_array_64 { } public struct char_array_128 { }
+	public struct char_array_255 { } public struct char_array_256000 { } public struct char_array_700001 { }
+}
 namespace ap { public struct __clr_placement_new_t { } }
 namespace l { public struct __clr_placement_new_t { } }
 namespace ab { public struct __clr_placement_new_t { } }
@@ -67,10 +74,10 @@ namespace ab { public struct __clr_placement_new_t { } }
 internal unsafe partial class Module1
 {
 	internal static void* @new(uint size) => (void*)Marshal.AllocHGlobal((int)Math.Max(size, 1u));
-	internal static void* aase(uint size) => @new(size);
-	internal static void* acxz(uint size) => @new(size);
-	internal static void acxy(char* block) => Marshal.FreeHGlobal((IntPtr)block);
-	internal static void ackh(uint storage) => Marshal.FreeHGlobal((IntPtr)storage);
+	internal static void* AllocateLarge(uint size) => @new(size);
+	internal static void* AllocateArray(uint size) => @new(size);
+	internal static void DeleteArray(char* block) => Marshal.FreeHGlobal((IntPtr)block);
+	internal static void Deallocate(uint storage) => Marshal.FreeHGlobal((IntPtr)storage);
 
 	internal static void* memmove(void* dest, void* src, uint count)
 	{
@@ -94,8 +101,8 @@ internal unsafe partial class Module1
 	internal static int strncat_s(sbyte* dest, uint size, sbyte* src, uint count) => CopyBounded(dest, size, Length(dest), src, (int)Math.Min(count, (uint)Length(src)));
 
 	// Vector too long / subscript out of range.
-	internal static void aasd() => throw new OverflowException("vector too long");
-	internal static void acdf() => throw new ArgumentOutOfRangeException("invalid vector subscript");
+	internal static void ThrowLengthError() => throw new OverflowException("vector too long");
+	internal static void ThrowOutOfRange() => throw new ArgumentOutOfRangeException("invalid vector subscript");
 
 	// A vector is three 32-bit pointers: first, last, end of storage.
 	static int* Vec(void* v) => (int*)v;
@@ -105,7 +112,7 @@ internal unsafe partial class Module1
 		uint size = (uint)(p[1] - p[0]);
 		int block = (int)@new(count * elementSize);
 		if (size > 0) memmove((void*)block, (void*)p[0], size);
-		if (p[0] != 0) ackh((uint)p[0]);
+		if (p[0] != 0) Deallocate((uint)p[0]);
 		p[0] = block; p[1] = block + (int)size; p[2] = block + (int)(count * elementSize);
 		return p[1];
 	}
@@ -117,46 +124,46 @@ internal unsafe partial class Module1
 		p[1] += (int)elementSize;
 		return slot;
 	}
-	internal static Nouvelles.bulletin_n* abwq(std.qj* self, Nouvelles.bulletin_n* value) => (Nouvelles.bulletin_n*)Append(self, value, 2558);
-	internal static Nouvelles.bulletin_n* abwr(std.qj* self, uint last, Nouvelles.bulletin_n* value)
+	internal static Nouvelles.bulletin_n* BulletinEmplaceWithUnusedCapacity(std.bulletin_vector* self, Nouvelles.bulletin_n* value) => (Nouvelles.bulletin_n*)Append(self, value, 2558);
+	internal static Nouvelles.bulletin_n* BulletinEmplaceReallocate(std.bulletin_vector* self, uint last, Nouvelles.bulletin_n* value)
 	{
 		Grow(self, 2558, BulletinCalculateGrowth(self, BulletinVectorCapacity(self) + 1));
-		return abwq(self, value);
+		return BulletinEmplaceWithUnusedCapacity(self, value);
 	}
-	internal static void abwh(std.qj* self) { if (Vec(self)[0] != 0) ackh((uint)Vec(self)[0]); BulletinVectorInit(self); }
-	internal static sbyte** acgy(std.mr* self, sbyte** value) => (sbyte**)Append(self, value, 4);
-	internal static sbyte** acgz(std.mr* self, uint last, sbyte** value)
+	internal static void BulletinVectorTidy(std.bulletin_vector* self) { if (Vec(self)[0] != 0) Deallocate((uint)Vec(self)[0]); BulletinVectorInit(self); }
+	internal static sbyte** CStringEmplaceWithUnusedCapacity(std.cstring_vector* self, sbyte** value) => (sbyte**)Append(self, value, 4);
+	internal static sbyte** CStringEmplaceReallocate(std.cstring_vector* self, uint last, sbyte** value)
 	{
 		Grow(self, 4, (uint)(Vec(self)[2] - Vec(self)[0]) / 4 * 2 + 1);
-		return acgy(self, value);
+		return CStringEmplaceWithUnusedCapacity(self, value);
 	}
-	internal static void acdd(std.mr* self) { if (Vec(self)[0] != 0) ackh((uint)Vec(self)[0]); CStringVectorInit(self); }
-	internal static void accy(std.uf* self) { }
-	internal static void acew(std.jn* self, uint count, int** first, int** last)
+	internal static void CStringVectorTidy(std.cstring_vector* self) { if (Vec(self)[0] != 0) Deallocate((uint)Vec(self)[0]); CStringVectorInit(self); }
+	internal static void StringListTidy(std.string_list* self) { }
+	internal static void IntPointerVectorConstructRange(std.int_pointer_vector* self, uint count, int** first, int** last)
 	{
 		Grow(self, 4, count);
 		memmove((void*)Vec(self)[0], (void*)*(int*)first, count * 4);
 		Vec(self)[1] = Vec(self)[0] + (int)count * 4;
 	}
-	internal static void acfc(std.pc* self, int first, uint count)
+	internal static void DwordVectorAssignRange(std.dword_vector* self, int first, uint count)
 	{
 		if (count * 4 > (uint)(Vec(self)[2] - Vec(self)[0])) Grow(self, 4, count);
 		memmove((void*)Vec(self)[0], (void*)first, count * 4);
 		Vec(self)[1] = Vec(self)[0] + (int)count * 4;
 	}
-	internal static void acgb(std.pa* self, uint count) { Vec(self)[1] = Vec(self)[0]; Grow(self, 4, count); }
-	internal static int achf(Email.emailCoding* first, uint count, int dest, std.pd* al)
+	internal static void EmailCodingVectorClearAndReserve(std.email_coding_vector* self, uint count) { Vec(self)[1] = Vec(self)[0]; Grow(self, 4, count); }
+	internal static int EmailCodingUninitializedCopy(Email.emailCoding* first, uint count, int dest, std.email_coding_allocator* al)
 	{
 		memmove((void*)dest, first, count * 4);
 		return dest + (int)count * 4;
 	}
-	internal static void abur(Email.emailCoding* first, Email.emailCoding* last, int dest) => memmove((void*)dest, first, (uint)((byte*)last - (byte*)first));
+	internal static void EmailCodingCopy(Email.emailCoding* first, Email.emailCoding* last, int dest) => memmove((void*)dest, first, (uint)((byte*)last - (byte*)first));
 
 	// Strings: the characters sit at offset 0 (small buffer) or behind a pointer when the capacity,
 	// at offset 20, is 16 or more; the length is at offset 16.
-	internal static sbyte* aasy(std.ea* self) => *(uint*)((byte*)self + 20) >= 16 ? *(sbyte**)self : (sbyte*)self;
-	internal static char* aaxf(std.ev* self) => *(uint*)((byte*)self + 20) >= 8 ? *(char**)self : (char*)self;
-	internal static void aazo(std.dt* self, sbyte* text)
+	internal static sbyte* StringData(std.string_val* self) => *(uint*)((byte*)self + 20) >= 16 ? *(sbyte**)self : (sbyte*)self;
+	internal static char* WideStringData(std.wstring_val* self) => *(uint*)((byte*)self + 20) >= 8 ? *(char**)self : (char*)self;
+	internal static void StringAssign(std.basic_string* self, sbyte* text)
 	{
 		int length = Length(text);
 		sbyte* copy = (sbyte*)@new((uint)length + 1);
@@ -165,18 +172,18 @@ internal unsafe partial class Module1
 		*(int*)((byte*)self + 16) = length;
 		*(int*)((byte*)self + 20) = Math.Max(length, 16);
 	}
-	internal static void aarb(std.du* self, std.du* right) => memmove(self, right, 24);
-	internal static int acfd(sbyte* left, uint leftLength, sbyte* right, uint rightLength)
+	internal static void WideStringAssign(std.wstring* self, std.wstring* right) => memmove(self, right, 24);
+	internal static int TraitsCompare(sbyte* left, uint leftLength, sbyte* right, uint rightLength)
 	{
 		for (uint i = 0; i < Math.Min(leftLength, rightLength); i++)
 			if (left[i] != right[i]) return (byte)left[i] < (byte)right[i] ? -1 : 1;
 		return leftLength.CompareTo(rightLength);
 	}
-	internal static bool abag(sbyte* left, uint leftLength, sbyte* right, uint rightLength) => acfd(left, leftLength, right, rightLength) == 0;
-	internal static string acbw(sbyte* start, uint count) => Encoding.Default.GetString((byte*)start, (int)count);
+	internal static bool TraitsEqual(sbyte* left, uint leftLength, sbyte* right, uint rightLength) => TraitsCompare(left, leftLength, right, rightLength) == 0;
+	internal static string AnsiToString(sbyte* start, uint count) => Encoding.Default.GetString((byte*)start, (int)count);
 
 	// Locale facets: the classic "C" ctype.
-	internal static std.locale* aclg(std.locale* locale) => locale;
-	internal static bool adbc(std.locale* ctype, int mask, sbyte ch) => ch >= 0 && char.IsLetterOrDigit((char)ch);
-	internal static sbyte adba(std.locale* ctype, sbyte ch) => ch >= 'A' && ch <= 'Z' ? (sbyte)(ch + 32) : ch;
+	internal static std.locale* UseCtype(std.locale* locale) => locale;
+	internal static bool CtypeIs(std.locale* ctype, int mask, sbyte ch) => ch >= 0 && char.IsLetterOrDigit((char)ch);
+	internal static sbyte CtypeToLower(std.locale* ctype, sbyte ch) => ch >= 'A' && ch <= 'Z' ? (sbyte)(ch + 32) : ch;
 }

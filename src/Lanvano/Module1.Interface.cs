@@ -32,14 +32,14 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal static unsafe Nouvelles.bulletin_n* BulletinVectorAt(std.qj* self, uint _Pos)
+	internal static unsafe Nouvelles.bulletin_n* BulletinVectorAt(std.bulletin_vector* self, uint _Pos)
 	{
 		// Element size is 2558 bytes; the vector is laid out as three 32-bit pointers: first,
 		// last, end-of-storage at offsets 0, 4 and 8.
 		return (Nouvelles.bulletin_n*)(*(int*)self + (int)(_Pos * 2558u));
 	}
 
-	internal static unsafe void BulletinVectorClear(std.qj* self)
+	internal static unsafe void BulletinVectorClear(std.bulletin_vector* self)
 	{
 		int first = *(int*)self;
 		// Clearing only moves last back to first; storage stays allocated and elements are not
@@ -50,17 +50,17 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void BulletinVectorPushBack(std.qj* self, Nouvelles.bulletin_n* _Val)
+	internal static unsafe void BulletinVectorPushBack(std.bulletin_vector* self, Nouvelles.bulletin_n* _Val)
 	{
 		BulletinVectorEmplaceBack(self, _Val);
 	}
 
-	internal static unsafe void BulletinVectorDispose(std.qj* self)
+	internal static unsafe void BulletinVectorDispose(std.bulletin_vector* self)
 	{
-		abwh(self);
+		BulletinVectorTidy(self);
 	}
 
-	internal static unsafe std.qj* BulletinVectorInit(std.qj* self)
+	internal static unsafe std.bulletin_vector* BulletinVectorInit(std.bulletin_vector* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -68,33 +68,33 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.qk* BulletinVectorGetAllocator(std.qj* self)
+	internal static unsafe std.bulletin_allocator* BulletinVectorGetAllocator(std.bulletin_vector* self)
 	{
-		return (std.qk*)self;
+		return (std.bulletin_allocator*)self;
 	}
 
-	internal static unsafe std.qk* BulletinPairGetAllocator(std.ql* self)
+	internal static unsafe std.bulletin_allocator* BulletinPairGetAllocator(std.bulletin_vector_pair* self)
 	{
-		return (std.qk*)self;
+		return (std.bulletin_allocator*)self;
 	}
 
-	internal static unsafe void BulletinDestroyRange(Nouvelles.bulletin_n* _First, Nouvelles.bulletin_n* _Last, std.qk* _Al)
+	internal static unsafe void BulletinDestroyRange(Nouvelles.bulletin_n* _First, Nouvelles.bulletin_n* _Last, std.bulletin_allocator* _Al)
 	{
 	}
 
-	internal static unsafe Nouvelles.bulletin_n* BulletinVectorEmplaceBack(std.qj* self, Nouvelles.bulletin_n* value)
+	internal static unsafe Nouvelles.bulletin_n* BulletinVectorEmplaceBack(std.bulletin_vector* self, Nouvelles.bulletin_n* value)
 	{
 		uint last = (uint)(*(int*)((nint)self + 4));
 		// With spare capacity (last != end) the element is built in place; otherwise the
 		// reallocating path runs with the current last.
 		if ((int)last != *(int*)((nint)self + 8))
 		{
-			return abwq(self, value);
+			return BulletinEmplaceWithUnusedCapacity(self, value);
 		}
-		return abwr(self, last, value);
+		return BulletinEmplaceReallocate(self, last, value);
 	}
 
-	internal static unsafe std.ql* BulletinPairInit(std.ql* self, std._Zero_then_variadic_args_t tag)
+	internal static unsafe std.bulletin_vector_pair* BulletinPairInit(std.bulletin_vector_pair* self, std._Zero_then_variadic_args_t tag)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -102,7 +102,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.qm* BulletinVectorValInit(std.qm* self)
+	internal static unsafe std.bulletin_vector_val* BulletinVectorValInit(std.bulletin_vector_val* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -110,7 +110,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.qk* BulletinAllocatorGet(std.qk* self)
+	internal static unsafe std.bulletin_allocator* BulletinAllocatorGet(std.bulletin_allocator* self)
 	{
 		return self;
 	}
@@ -120,11 +120,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void BulletinOrphanRange(std.qj* self, Nouvelles.bulletin_n* first, Nouvelles.bulletin_n* last)
+	internal static unsafe void BulletinOrphanRange(std.bulletin_vector* self, Nouvelles.bulletin_n* first, Nouvelles.bulletin_n* last)
 	{
 	}
 
-	internal static unsafe uint BulletinCalculateGrowth(std.qj* self, uint _Newsize)
+	internal static unsafe uint BulletinCalculateGrowth(std.bulletin_vector* self, uint _Newsize)
 	{
 		// Growth is 1.5 times the capacity, raised to _Newsize if that is larger, and capped at
 		// the maximum size. Example: capacity 10 and new size 11 give 15.
@@ -150,34 +150,34 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint BulletinVectorMaxSize(std.qj* self)
+	internal static unsafe uint BulletinVectorMaxSize(std.bulletin_vector* self)
 	{
 		// 1679033 times 2558 stays below 2^32, so byte counts for up to this many elements fit in
 		// a uint.
 		return 1679033u;
 	}
 
-	internal static unsafe std.qk* BulletinVectorGetAllocatorConst(std.qj* self)
+	internal static unsafe std.bulletin_allocator* BulletinVectorGetAllocatorConst(std.bulletin_vector* self)
 	{
-		return (std.qk*)self;
+		return (std.bulletin_allocator*)self;
 	}
 
-	internal static unsafe uint BulletinVectorCapacity(std.qj* self)
+	internal static unsafe uint BulletinVectorCapacity(std.bulletin_vector* self)
 	{
 		return (uint)((*(int*)((nint)self + 8) - *(int*)self) / 2558);
 	}
 
-	internal static unsafe uint BulletinAllocatorMaxSize(std.qk* allocator)
+	internal static unsafe uint BulletinAllocatorMaxSize(std.bulletin_allocator* allocator)
 	{
 		return 1679033u;
 	}
 
-	internal static unsafe std.qk* BulletinPairGetAllocatorConst(std.ql* self)
+	internal static unsafe std.bulletin_allocator* BulletinPairGetAllocatorConst(std.bulletin_vector_pair* self)
 	{
-		return (std.qk*)self;
+		return (std.bulletin_allocator*)self;
 	}
 
-	internal static unsafe Nouvelles.bulletin_n* BulletinAllocateCount(std.qk* _Al, uint* _Count)
+	internal static unsafe Nouvelles.bulletin_n* BulletinAllocateCount(std.bulletin_allocator* _Al, uint* _Count)
 	{
 		return BulletinAllocatorAllocate(_Al, *_Count);
 	}
@@ -187,7 +187,7 @@ internal partial class Module1
 		return _Ptr;
 	}
 
-	internal static unsafe Nouvelles.bulletin_n* BulletinUninitializedMove(Nouvelles.bulletin_n* _First, Nouvelles.bulletin_n* _Last, Nouvelles.bulletin_n* _Dest, std.qk* _Al)
+	internal static unsafe Nouvelles.bulletin_n* BulletinUninitializedMove(Nouvelles.bulletin_n* _First, Nouvelles.bulletin_n* _Last, Nouvelles.bulletin_n* _Dest, std.bulletin_allocator* _Al)
 	{
 		BulletinCopyMemory(_First, _Last, _Dest);
 		// The returned end is rounded down to whole 2558-byte elements past _Dest.
@@ -199,7 +199,7 @@ internal partial class Module1
 		return *_It;
 	}
 
-	internal static unsafe Nouvelles.bulletin_n* BulletinBackoutRelease(std.qo* self)
+	internal static unsafe Nouvelles.bulletin_n* BulletinBackoutRelease(std.bulletin_backout* self)
 	{
 		// Release makes first equal last, so the later dispose covers no elements.
 		int last = *(int*)((nint)self + 4);
@@ -207,24 +207,25 @@ internal partial class Module1
 		return (Nouvelles.bulletin_n*)last;
 	}
 
-	internal static unsafe void BulletinBackoutDispose(std.qo* self)
+	internal static unsafe void BulletinBackoutDispose(std.bulletin_backout* self)
 	{
 	}
 
-	internal static unsafe std.qo* BulletinBackoutInit(std.qo* self, Nouvelles.bulletin_n* _Dest, std.qk* _Al_)
+	internal static unsafe std.bulletin_backout* BulletinBackoutInit(std.bulletin_backout* self, Nouvelles.bulletin_n* _Dest, std.bulletin_allocator* _Al_)
 	{
 		*(Nouvelles.bulletin_n**)self = _Dest;
 		*(Nouvelles.bulletin_n**)((nint)self + 4) = _Dest;
-		*(std.qk**)((nint)self + 8) = _Al_;
+		*(std.bulletin_allocator**)((nint)self + 8) = _Al_;
 		return self;
 	}
 
-	internal static unsafe Nouvelles.bulletin_n* BulletinAllocatorAllocate(std.qk* self, uint _Count)
+	internal static unsafe Nouvelles.bulletin_n* BulletinAllocatorAllocate(std.bulletin_allocator* self, uint _Count)
 	{
-		// Counts above the maximum go to aasd before the multiplication, so size cannot wrap.
+		// Counts above the maximum go to ThrowLengthError before the multiplication, so size
+		// cannot wrap.
 		if (_Count > 1679033u)
 		{
-			aasd();
+			ThrowLengthError();
 		}
 		uint size = _Count * 2558u;
 		void* result;
@@ -234,7 +235,7 @@ internal partial class Module1
 		}
 		else if (size >= 4096)
 		{
-			result = aase(size);
+			result = AllocateLarge(size);
 		}
 		else
 		{
@@ -269,7 +270,7 @@ internal partial class Module1
 	{
 		if (_Count > 1679033u)
 		{
-			aasd();
+			ThrowLengthError();
 		}
 		return _Count * 2558u;
 	}
@@ -298,13 +299,13 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.experimental.filesystem.v1.path* PathAssign(std.experimental.filesystem.v1.path* self, std.experimental.filesystem.v1.path* _Right)
 	{
-		aarb((std.du*)self, (std.du*)_Right);
+		WideStringAssign((std.wstring*)self, (std.wstring*)_Right);
 		return self;
 	}
 
 	internal static unsafe char* PathCString(std.experimental.filesystem.v1.path* self)
 	{
-		return aaxf((std.ev*)self);
+		return WideStringData((std.wstring_val*)self);
 	}
 
 	[SpecialName]
@@ -337,13 +338,13 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void MarshalString(string s, std.dt* os)
+	internal static unsafe void MarshalString(string s, std.basic_string* os)
 	{
-		// The ANSI copy is freed right after aazo, so aazo must copy the bytes rather than keep
-		// the pointer.
+		// The ANSI copy is freed right after StringAssign, so StringAssign must copy the bytes
+		// rather than keep the pointer.
 		IntPtr buffer = Marshal.StringToHGlobalAnsi(s);
 		sbyte* chars = (sbyte*)buffer.ToPointer();
-		aazo(os, chars);
+		StringAssign(os, chars);
 		IntPtr toFree = new IntPtr((void*)chars);
 		Marshal.FreeHGlobal(toFree);
 	}
@@ -357,7 +358,7 @@ internal partial class Module1
 	/// CharAt/ClassAt), then resets the atom state and hands off to isole. Any character value not
 	/// listed falls to class 5.
 	/// </summary>
-	internal static unsafe void init_isole(um* fiche, un* p_typ, int* ptr)
+	internal static unsafe void init_isole(tab_char* fiche, tab_classe* p_typ, int* ptr)
 	{
 		for (int i = 1; i <= 150; i++)
 		{
@@ -682,67 +683,67 @@ internal partial class Module1
 		throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
 	}
 
-	internal static unsafe char* CharBufferGet(msclr.interop.details.mq* self)
+	internal static unsafe char* CharBufferGet(msclr.interop.details.char_buffer* self)
 	{
 		return *(char**)self;
 	}
 
-	internal static unsafe void CharBufferDispose(msclr.interop.details.mq* self)
+	internal static unsafe void CharBufferDispose(msclr.interop.details.char_buffer* self)
 	{
-		acxy(*(char**)self);
+		DeleteArray(*(char**)self);
 	}
 
-	internal static unsafe msclr.interop.details.mq* CharBufferInit(msclr.interop.details.mq* self, uint _size)
+	internal static unsafe msclr.interop.details.char_buffer* CharBufferInit(msclr.interop.details.char_buffer* self, uint _size)
 	{
 		// Requests above INT_MAX characters ask for 0xFFFFFFFF bytes so the allocation fails
 		// instead of wrapping the doubled size.
 		uint byteCount = ((_size > 2147483647u) ? 4294967295u : (_size * 2));
-		*(char**)self = (char*)acxz(byteCount);
+		*(char**)self = (char*)AllocateArray(byteCount);
 		return self;
 	}
 
-	internal static unsafe identif** IdentifierAt(uo* self, int index)
+	internal static unsafe identif** IdentifierAt(tab_identif* self, int index)
 	{
 		// IdentifierAt, ClassAt, CharAt and ElementAt are 1-based: index 1 is the first slot;
 		// index 0 or less reads before the array.
 		return (identif**)((nint)self + (nint)(index * 4 - 4));
 	}
 
-	internal static unsafe classe* ClassAt(un* self, int index)
+	internal static unsafe classe* ClassAt(tab_classe* self, int index)
 	{
 		return (classe*)((nint)self + (nint)(index * 4 - 4));
 	}
 
-	internal static unsafe sbyte* CharAt(um* self, int index)
+	internal static unsafe sbyte* CharAt(tab_char* self, int index)
 	{
 		return (sbyte*)self + (index - 1);
 	}
 
-	internal static unsafe void StringListDispose(std.uf* self)
+	internal static unsafe void StringListDispose(std.string_list* self)
 	{
-		accy(self);
+		StringListTidy(self);
 	}
 
-	internal static unsafe void FreeNodeStorage(std.uv* self)
+	internal static unsafe void FreeNodeStorage(std.node_storage* self)
 	{
 		uint storage = (uint)(*(int*)((nint)self + 4));
 		if (storage != 0)
 		{
-			ackh(storage);
+			Deallocate(storage);
 		}
 	}
 
-	internal static unsafe void CStringVectorPushBack(std.mr* self, sbyte** _Val)
+	internal static unsafe void CStringVectorPushBack(std.cstring_vector* self, sbyte** _Val)
 	{
 		CStringVectorEmplaceBack(self, _Val);
 	}
 
-	internal static unsafe void CStringVectorDispose(std.mr* self)
+	internal static unsafe void CStringVectorDispose(std.cstring_vector* self)
 	{
-		acdd(self);
+		CStringVectorTidy(self);
 	}
 
-	internal static unsafe std.mr* CStringVectorInit(std.mr* self)
+	internal static unsafe std.cstring_vector* CStringVectorInit(std.cstring_vector* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -750,7 +751,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.jn* IntPointerVectorMove(std.jn* self, std.jn* _Right)
+	internal static unsafe std.int_pointer_vector* IntPointerVectorMove(std.int_pointer_vector* self, std.int_pointer_vector* _Right)
 	{
 		// The source is left with all three pointers zero, so it owns nothing after the move.
 		int end = *(int*)((nint)_Right + 8);
@@ -766,34 +767,34 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe std.jn* IntPointerVectorCopy(std.jn* self, std.jn* _Right)
+	internal static unsafe std.int_pointer_vector* IntPointerVectorCopy(std.int_pointer_vector* self, std.int_pointer_vector* _Right)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
 		*(int*)((nint)self + 8) = 0;
-		std.jn* right = (std.jn*)((nint)_Right + 4);
-		acew(self, (uint)((*(int*)right - *(int*)_Right) / 4), (int**)_Right, (int**)right);
+		std.int_pointer_vector* right = (std.int_pointer_vector*)((nint)_Right + 4);
+		IntPointerVectorConstructRange(self, (uint)((*(int*)right - *(int*)_Right) / 4), (int**)_Right, (int**)right);
 		return self;
 	}
 
-	internal static unsafe std.dt* StringObjectVectorAt(std.jo* self, uint _Pos)
+	internal static unsafe std.basic_string* StringObjectVectorAt(std.string_vector* self, uint _Pos)
 	{
 		int first = *(int*)self;
-		// Entries are 24 bytes; an index at or past size goes to acdf.
+		// Entries are 24 bytes; an index at or past size goes to ThrowOutOfRange.
 		if ((uint)((*(int*)((nint)self + 4) - first) / 24) <= _Pos)
 		{
-			acdf();
+			ThrowOutOfRange();
 		}
-		return (std.dt*)((int)(_Pos * 24u) + first);
+		return (std.basic_string*)((int)(_Pos * 24u) + first);
 	}
 
-	internal static unsafe std.mo* StringObjectVectorEnd(std.jo* self, std.mo* result)
+	internal static unsafe std.string_vector_iterator* StringObjectVectorEnd(std.string_vector* self, std.string_vector_iterator* result)
 	{
 		*(int*)result = *(int*)((nint)self + 4);
 		return result;
 	}
 
-	internal static unsafe std.pa* EmailCodingVectorAssign(std.pa* self, std.pa* _Right)
+	internal static unsafe std.email_coding_vector* EmailCodingVectorAssign(std.email_coding_vector* self, std.email_coding_vector* _Right)
 	{
 		// Self-assignment is a no-op.
 		if (self == _Right)
@@ -805,23 +806,23 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.pc* PcVectorAssign(std.pc* self, std.pc* _Right)
+	internal static unsafe std.dword_vector* DwordVectorAssign(std.dword_vector* self, std.dword_vector* _Right)
 	{
 		if (self == _Right)
 		{
 			return self;
 		}
 		int first = *(int*)_Right;
-		acfc(self, first, (uint)((*(int*)((nint)_Right + 4) - first) / 4));
+		DwordVectorAssignRange(self, first, (uint)((*(int*)((nint)_Right + 4) - first) / 4));
 		return self;
 	}
 
-	internal static unsafe element* ElementAt(vi* self, int index)
+	internal static unsafe element* ElementAt(tab_element* self, int index)
 	{
 		return (element*)((nint)self + (nint)(index * 36 - 36));
 	}
 
-	internal static unsafe std.bv* FlagsInit(std.bv* self)
+	internal static unsafe std.flags* FlagsInit(std.flags* self)
 	{
 		*(int*)self = 0;
 		*(bool*)((nint)self + 4) = true;
@@ -829,7 +830,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe int StringCompareCString(std.dt* self, sbyte* _Ptr)
+	internal static unsafe int StringCompareCString(std.basic_string* self, sbyte* _Ptr)
 	{
 		sbyte* end = _Ptr;
 		if (*_Ptr != 0)
@@ -841,105 +842,105 @@ internal partial class Module1
 			while (*end != 0);
 		}
 		int count = (int)(end - _Ptr);
-		return acfd(aasy((std.ea*)self), (uint)(*(int*)((nint)self + 16)), _Ptr, (uint)count);
+		return TraitsCompare(StringData((std.string_val*)self), (uint)(*(int*)((nint)self + 16)), _Ptr, (uint)count);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool SentryOk(std.vo.sentry* self)
+	internal static unsafe bool SentryOk(std.stream.sentry* self)
 	{
 		return *(byte*)((nint)self + 4) != 0;
 	}
 
-	internal static unsafe std.mo* StringIteratorRetreat(std.mo* self, int _Off)
+	internal static unsafe std.string_vector_iterator* StringIteratorRetreat(std.string_vector_iterator* self, int _Off)
 	{
 		*(int*)self = *(int*)self + _Off * -24;
 		return self;
 	}
 
-	internal static unsafe std.vs* ListGetAllocator(std.uf* self)
+	internal static unsafe std.list_allocator* ListGetAllocator(std.string_list* self)
 	{
-		return (std.vs*)self;
+		return (std.list_allocator*)self;
 	}
 
-	internal static unsafe std.vs* ListGetAllocatorConst(std.uf* self)
+	internal static unsafe std.list_allocator* ListGetAllocatorConst(std.string_list* self)
 	{
-		return (std.vs*)self;
+		return (std.list_allocator*)self;
 	}
 
-	internal static unsafe std.tw* ListBegin(std.uf* self, std.tw* result)
+	internal static unsafe std.list_iterator* ListBegin(std.string_list* self, std.list_iterator* result)
 	{
 		*(int*)result = *(int*)self;
 		return result;
 	}
 
-	internal static unsafe std.vs* ListAllocatorCopy(std.vs* self, std.vs* _Al)
+	internal static unsafe std.list_allocator* ListAllocatorCopy(std.list_allocator* self, std.list_allocator* _Al)
 	{
 		return self;
 	}
 
-	internal static unsafe void FreeListStorage(std.vv* self)
+	internal static unsafe void FreeListStorage(std.list_node_storage* self)
 	{
 		uint storage = (uint)(*(int*)((nint)self + 4));
 		if (storage != 0)
 		{
-			ackh(storage);
+			Deallocate(storage);
 		}
 	}
 
-	internal static unsafe std.jp* PointerAllocatorCopy(std.jp* self, std.jp* _Al)
+	internal static unsafe std.int_pointer_allocator* PointerAllocatorCopy(std.int_pointer_allocator* self, std.int_pointer_allocator* _Al)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe std.vs* ListAllocatorAssign(std.vs* self, std.vs* other)
+	internal static unsafe std.list_allocator* ListAllocatorAssign(std.list_allocator* self, std.list_allocator* other)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe std.jp* PointerAllocatorAssign(std.jp* self, std.jp* other)
+	internal static unsafe std.int_pointer_allocator* PointerAllocatorAssign(std.int_pointer_allocator* self, std.int_pointer_allocator* other)
 	{
 		return self;
 	}
 
-	internal static unsafe std.vz* ListStorageInit(std.vz* self, std.vs* _Al_)
+	internal static unsafe std.list_storage* ListStorageInit(std.list_storage* self, std.list_allocator* _Al_)
 	{
-		*(std.vs**)self = _Al_;
+		*(std.list_allocator**)self = _Al_;
 		*(int*)((nint)self + 4) = 0;
 		*(int*)((nint)self + 8) = 0;
 		*(int*)((nint)self + 12) = 0;
 		return self;
 	}
 
-	internal static unsafe std.tw* ListIteratorInit(std.tw* self, std.vt* _Pnode, std.wa* _Plist)
+	internal static unsafe std.list_iterator* ListIteratorInit(std.list_iterator* self, std.list_node* _Pnode, std.list_val* _Plist)
 	{
-		*(std.vt**)self = _Pnode;
+		*(std.list_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe std.lt* ConstStringIteratorRetreat(std.lt* self, int _Off)
+	internal static unsafe std.string_vector_const_iterator* ConstStringIteratorRetreat(std.string_vector_const_iterator* self, int _Off)
 	{
 		*(int*)self = *(int*)self + _Off * -24;
 		return self;
 	}
 
-	internal static unsafe std.vs* WcGetAllocator(std.wc* self)
+	internal static unsafe std.list_allocator* ListPairGetAllocator(std.list_pair* self)
 	{
-		return (std.vs*)self;
+		return (std.list_allocator*)self;
 	}
 
-	internal static unsafe std.vs* WcGetAllocatorConst(std.wc* self)
+	internal static unsafe std.list_allocator* ListPairGetAllocatorConst(std.list_pair* self)
 	{
-		return (std.vs*)self;
+		return (std.list_allocator*)self;
 	}
 
-	internal static unsafe std.vt* ListAllocateNodes(std.vs* self, uint _Count)
+	internal static unsafe std.list_node* ListAllocateNodes(std.list_allocator* self, uint _Count)
 	{
 		// 104-byte nodes; the cap keeps count times 104 within a uint.
 		if (_Count > 41297762u)
 		{
-			aasd();
+			ThrowLengthError();
 		}
 		uint size = _Count * 104u;
 		void* result;
@@ -949,23 +950,23 @@ internal partial class Module1
 		}
 		else if (size >= 4096)
 		{
-			result = aase(size);
+			result = AllocateLarge(size);
 		}
 		else
 		{
 			result = Module1.@new(size);
 		}
-		return (std.vt*)result;
+		return (std.list_node*)result;
 	}
 
-	internal static unsafe std.chrono.vh* DurationInit(std.chrono.vh* self, long* _Val)
+	internal static unsafe std.chrono.duration* DurationInit(std.chrono.duration* self, long* _Val)
 	{
 		*(long*)self = *_Val;
 		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U2)]
-	internal static unsafe char ToPreferredSeparator(std.experimental.filesystem.v1.br.__l2.ty* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
+	internal static unsafe char ToPreferredSeparator(std.experimental.filesystem.v1.preferred_separator* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
 	{
 		char result = _Ch;
 		char converted;
@@ -982,22 +983,22 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe int CopyString38(b.wo* _Destination, sbyte* _Source, uint _Count)
+	internal static unsafe int CopyString38(buffers.char_array_38* _Destination, sbyte* _Source, uint _Count)
 	{
 		return strncpy_s((sbyte*)_Destination, 38u, _Source, _Count);
 	}
 
-	internal static unsafe int AppendString256000(b.wp* _Destination, sbyte* _Source, uint _Count)
+	internal static unsafe int AppendString256000(buffers.char_array_256000* _Destination, sbyte* _Source, uint _Count)
 	{
 		return strncat_s((sbyte*)_Destination, 256000u, _Source, _Count);
 	}
 
-	internal static unsafe int AppendString128(b.fd* _Destination, sbyte* _Source, uint _Count)
+	internal static unsafe int AppendString128(buffers.char_array_128* _Destination, sbyte* _Source, uint _Count)
 	{
 		return strncat_s((sbyte*)_Destination, 128u, _Source, _Count);
 	}
 
-	internal static unsafe int CopyString64(b.np* _Destination, sbyte* _Source)
+	internal static unsafe int CopyString64(buffers.char_array_64* _Destination, sbyte* _Source)
 	{
 		return strcpy_s((sbyte*)_Destination, 64u, _Source);
 	}
@@ -1005,37 +1006,37 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsAlphaNumeric(sbyte _Ch, std.locale* _Loc)
 	{
-		return adbc(aclg(_Loc), 263, _Ch);
+		return CtypeIs(UseCtype(_Loc), 263, _Ch);
 	}
 
 	internal static unsafe sbyte ConvertCase(sbyte _Ch, std.locale* _Loc)
 	{
-		return adba(aclg(_Loc), _Ch);
+		return CtypeToLower(UseCtype(_Loc), _Ch);
 	}
 
-	internal static unsafe std.wq* CharWrapperInit(std.wq* self, sbyte _Ch)
+	internal static unsafe std.char_wrapper* CharWrapperInit(std.char_wrapper* self, sbyte _Ch)
 	{
 		*(sbyte*)self = _Ch;
 		return self;
 	}
 
-	internal static unsafe int CopyString255(b.om* _Destination, sbyte* _Source)
+	internal static unsafe int CopyString255(buffers.char_array_255* _Destination, sbyte* _Source)
 	{
 		return strcpy_s((sbyte*)_Destination, 255u, _Source);
 	}
 
-	internal static unsafe int AppendString700001(b.ws* _Destination, sbyte* _Source)
+	internal static unsafe int AppendString700001(buffers.char_array_700001* _Destination, sbyte* _Source)
 	{
 		return strcat_s((sbyte*)_Destination, 700001u, _Source);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool StringEquals(std.dt* _Left, std.dt* _Right)
+	internal static unsafe bool StringEquals(std.basic_string* _Left, std.basic_string* _Right)
 	{
-		return abag(aasy((std.ea*)_Left), (uint)(*(int*)((nint)_Left + 16)), aasy((std.ea*)_Right), (uint)(*(int*)((nint)_Right + 16)));
+		return TraitsEqual(StringData((std.string_val*)_Left), (uint)(*(int*)((nint)_Left + 16)), StringData((std.string_val*)_Right), (uint)(*(int*)((nint)_Right + 16)));
 	}
 
-	internal static unsafe int AppendString13(b.wt* _Destination, sbyte* _Source, uint _Count)
+	internal static unsafe int AppendString13(buffers.char_array_13* _Destination, sbyte* _Source, uint _Count)
 	{
 		return strncat_s((sbyte*)_Destination, 13u, _Source, _Count);
 	}
@@ -1058,32 +1059,32 @@ internal partial class Module1
 			while (*end != 0);
 		}
 		int count = (int)(end - start);
-		return acbw(start, (uint)count);
+		return AnsiToString(start, (uint)count);
 	}
 
-	internal static unsafe std.bv* FlagsPassThrough(std.bv* _It)
+	internal static unsafe std.flags* FlagsPassThrough(std.flags* _It)
 	{
 		return _It;
 	}
 
-	internal static unsafe std.wc* WcInit(std.wc* self, std._One_then_variadic_args_t tag, std.vs* _Val1)
+	internal static unsafe std.list_pair* ListPairInit(std.list_pair* self, std._One_then_variadic_args_t tag, std.list_allocator* _Val1)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe sbyte** CStringVectorEmplaceBack(std.mr* self, sbyte** value)
+	internal static unsafe sbyte** CStringVectorEmplaceBack(std.cstring_vector* self, sbyte** value)
 	{
 		uint last = (uint)(*(int*)((nint)self + 4));
 		if ((int)last != *(int*)((nint)self + 8))
 		{
-			return acgy(self, value);
+			return CStringEmplaceWithUnusedCapacity(self, value);
 		}
-		return acgz(self, last, value);
+		return CStringEmplaceReallocate(self, last, value);
 	}
 
-	internal static unsafe std.oh* OhInit(std.oh* self, std._Zero_then_variadic_args_t tag)
+	internal static unsafe std.vector_pair* VectorPairInit(std.vector_pair* self, std._Zero_then_variadic_args_t tag)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -1091,7 +1092,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.jp* PointerAllocatorPassThrough(std.jp* _Arg)
+	internal static unsafe std.int_pointer_allocator* PointerAllocatorPassThrough(std.int_pointer_allocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -1103,7 +1104,7 @@ internal partial class Module1
 		return previous;
 	}
 
-	internal static unsafe std.jr* JrInitFromPointers(std.jr* self, std._One_then_variadic_args_t tag, std.jp* _Val1, int** first, int** last, int** end)
+	internal static unsafe std.int_pointer_vector_pair* IntPointerVectorPairInitFromPointers(std.int_pointer_vector_pair* self, std._One_then_variadic_args_t tag, std.int_pointer_allocator* _Val1, int** first, int** last, int** end)
 	{
 		*(int*)self = *(int*)first;
 		*(int*)((nint)self + 4) = *(int*)last;
@@ -1111,7 +1112,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.jr* JrInit(std.jr* self, std._One_then_variadic_args_t tag, std.jp* _Val1)
+	internal static unsafe std.int_pointer_vector_pair* IntPointerVectorPairInit(std.int_pointer_vector_pair* self, std._One_then_variadic_args_t tag, std.int_pointer_allocator* _Val1)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -1119,16 +1120,16 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.pa* EmailCodingVectorPassThrough(std.pa* _Val)
+	internal static unsafe std.email_coding_vector* EmailCodingVectorPassThrough(std.email_coding_vector* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void VerifyEmailCodingRange(std.pd* _Left, std.pd* _Right)
+	internal static unsafe void VerifyEmailCodingRange(std.email_coding_allocator* _Left, std.email_coding_allocator* _Right)
 	{
 	}
 
-	internal static unsafe void EmailCodingVectorAssignRange(std.pa* self, Email.emailCoding* _First, uint _Newsize)
+	internal static unsafe void EmailCodingVectorAssignRange(std.email_coding_vector* self, Email.emailCoding* _First, uint _Newsize)
 	{
 		int first = *(int*)self;
 		// Three cases: new size over capacity reallocates and copies all; up to the old size it
@@ -1136,8 +1137,8 @@ internal partial class Module1
 		// elements and constructs the rest after them.
 		if (_Newsize > (uint)((*(int*)((nint)self + 8) - first) / 4))
 		{
-			acgb(self, _Newsize);
-			*(int*)((nint)self + 4) = (int)achf(_First, _Newsize, *(int*)self, (std.pd*)self);
+			EmailCodingVectorClearAndReserve(self, _Newsize);
+			*(int*)((nint)self + 4) = (int)EmailCodingUninitializedCopy(_First, _Newsize, *(int*)self, (std.email_coding_allocator*)self);
 		}
 		else
 		{
@@ -1145,21 +1146,21 @@ internal partial class Module1
 			if (_Newsize > oldSize)
 			{
 				Email.emailCoding* middle = (Email.emailCoding*)((nint)(oldSize * 4u) + (nint)(void*)_First);
-				abur(_First, middle, first);
+				EmailCodingCopy(_First, middle, first);
 				_First = middle;
-				*(int*)((nint)self + 4) = (int)achf(_First, _Newsize - oldSize, *(int*)((nint)self + 4), (std.pd*)self);
+				*(int*)((nint)self + 4) = (int)EmailCodingUninitializedCopy(_First, _Newsize - oldSize, *(int*)((nint)self + 4), (std.email_coding_allocator*)self);
 			}
 			else
 			{
 				int byteCount = (int)(_Newsize * 4);
 				int newLast = first + byteCount;
-				abur(_First, (Email.emailCoding*)((nint)byteCount + (nint)(void*)_First), first);
+				EmailCodingCopy(_First, (Email.emailCoding*)((nint)byteCount + (nint)(void*)_First), first);
 				*(int*)((nint)self + 4) = newLast;
 			}
 		}
 	}
 
-	internal static unsafe std.pc* PcVectorPassThrough(std.pc* _Val)
+	internal static unsafe std.dword_vector* DwordVectorPassThrough(std.dword_vector* _Val)
 	{
 		return _Val;
 	}

@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 using System.Text;
 
 /// <summary>One record line of 150 characters (CharAt, 1-based).</summary>
-[StructLayout(LayoutKind.Sequential, Size = 150)] public struct um { }
+[StructLayout(LayoutKind.Sequential, Size = 150)] public struct tab_char { }
 /// <summary>The class of each of the 150 characters of a record (ClassAt, 1-based).</summary>
-[StructLayout(LayoutKind.Sequential, Size = 600)] public struct un { }
+[StructLayout(LayoutKind.Sequential, Size = 600)] public struct tab_classe { }
 /// <summary>150 identifier pointers (IdentifierAt, 1-based).</summary>
-[StructLayout(LayoutKind.Sequential, Size = 600)] public struct uo { }
+[StructLayout(LayoutKind.Sequential, Size = 600)] public struct tab_identif { }
 /// <summary>150 elements of 36 bytes (ElementAt, 1-based).</summary>
-[StructLayout(LayoutKind.Sequential, Size = 5400)] public struct vi { }
+[StructLayout(LayoutKind.Sequential, Size = 5400)] public struct tab_element { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] public struct identif { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] public struct classe { }
 [StructLayout(LayoutKind.Sequential, Size = 36)] public struct element { }
@@ -46,7 +46,7 @@ internal partial class Module1
 	/// Its length goes to l_atom2, its category to typ2_atom, the position after it to *ptr and
 	/// ptr2. A zero character or the end of the 150 characters gives the category fin.
 	/// </summary>
-	internal static unsafe void isole(um* fiche, un* p_typ, int* ptr)
+	internal static unsafe void isole(tab_char* fiche, tab_classe* p_typ, int* ptr)
 	{
 		l_atom2 = 0;
 		if (ptr2 > 150 || *CharAt(fiche, ptr2) == 0)

@@ -46,8 +46,8 @@ namespace Lanvano.Tests
 		[Fact]
 		public unsafe void InitIsoleClassifiesAndIsoleTakesOneAtomAtATime()
 		{
-			um fiche = default;
-			un classes = default;
+			tab_char fiche = default;
+			tab_classe classes = default;
 			byte[] text = Encoding.GetEncoding(28591).GetBytes("été 42.\"");
 			for (int i = 0; i < text.Length; i++) *((byte*)&fiche + i) = text[i];
 			int next = 0;
