@@ -261,11 +261,9 @@ namespace Lanvano
             if (ver >= 0)
             {
 				ver += "<heap00>".Length;
-				string new_body = body.Substring(0, ver) + head + body.Substring(ver);
-            return new_body;
+				return body.Substring(0, ver) + head + body.Substring(ver);
             }
-			string new_body2 = head + body;
-			return new_body2;
+			return head + body;
 		}
 		#region Variables pour la gestion des menus, champ principal et phrase d'annonce de début de jeu
 		static string[] Menu_Principal =
@@ -303,9 +301,7 @@ namespace Lanvano
             IntPtr intPtr = Marshal.StringToHGlobalAnsi(s);
             sbyte* ptr = (sbyte*)intPtr.ToPointer();
             os.assign(ptr);
-            IntPtr ptr2 = new IntPtr(ptr);
-            Marshal.FreeHGlobal(ptr2);
-            GC.KeepAlive(this);
+            Marshal.FreeHGlobal(intPtr);
         }
 
         private void ChampRecherche_OnMouseClick(object sender, EventArgs e)
@@ -355,20 +351,12 @@ namespace Lanvano
         /// </summary>
         private unsafe void lWind_OnVScroll(object sender, EventArgs e)
         {
-            IntPtr handle = rWind.Handle;
-            HWND__* ptr = (HWND__ *)handle.ToPointer();
-            IntPtr handle2 = lWind.Handle;
-            HWND__* sourceHandle = (HWND__*)handle2.ToPointer();
-            SynchronizeScroll(sourceHandle, ptr);
+            SynchronizeScroll((HWND__*)lWind.Handle.ToPointer(), (HWND__*)rWind.Handle.ToPointer());
         }
 
         private unsafe void rWind_OnVScroll(object sender, EventArgs e)
         {
-			IntPtr handle = rWind.Handle;
-			HWND__* ptr = (HWND__*)handle.ToPointer();
-            IntPtr handle2 = lWind.Handle;
-            HWND__* targetHandle = (HWND__*)handle2.ToPointer();
-            SynchronizeScroll(ptr, targetHandle);
+            SynchronizeScroll((HWND__*)rWind.Handle.ToPointer(), (HWND__*)lWind.Handle.ToPointer());
         }
         /// <summary>
         /// Splits a link into its executable path (returned through linkbase) and the text after
@@ -384,19 +372,15 @@ namespace Lanvano
 			linkbase = hlink;
             if (!hlink2.Contains(".exe"))
             {
-                GC.KeepAlive(this);
                 return "";
             }
             if (hlink2.EndsWith(".exe"))
             {
-                GC.KeepAlive(this);
                 return "";
             }
             String text = hlink.Substring(0,hlink2.IndexOf(".exe")+4);
 			linkbase = text;
-            string result = hlink.Substring(text.Length);
-            GC.KeepAlive(this);
-            return result;
+            return hlink.Substring(text.Length);
 			
         }
 		private void linkWeb1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -411,8 +395,7 @@ namespace Lanvano
 		}
 		private void Form1_NomOnMouseClick(object sender, EventArgs e)
 		{
-			Color forecolor = SystemColors.ControlDarkDark;
-			ForeColor = forecolor;
+			ForeColor = SystemColors.ControlDarkDark;
 		}
 		private void Form1_frmOnMouseClick(object sender, EventArgs e)
 		{
@@ -423,7 +406,6 @@ namespace Lanvano
 		}
 		private void webBrowser2_Navigating(System.Object sender, WebBrowserNavigatingEventArgs e)
 		{
-			HtmlDocument htmlDocument = webBrowser2.Document;
 		}
 		private void webBrowser1_Navigating(System.Object sender, WebBrowserNavigatingEventArgs e)
 		{
@@ -490,7 +472,6 @@ namespace Lanvano
 		/// </summary>
 		unsafe void skip_controlchars(ref std.@string str, bool skip_spaces)
 		{
-			sbyte* c;
 			if (skip_spaces)
 			{
 				if ((byte)*str.c_str() <= 32)
@@ -504,17 +485,12 @@ namespace Lanvano
 			}
 			else
 			{
-				sbyte* c2 = str.c_str();
-				if ((byte)*c2 < 32)
+				if ((byte)*str.c_str() < 32)
 				{
 					while ((byte)*str.c_str() > 0)
 					{
 						str.assign(str.c_str() + 1);
-						c = str.c_str();
-						if ((byte)*c >= 32)
-						{
-							break;
-						}
+						if ((byte)*str.c_str() >= 32) break;
 					}
 				}
 			}
@@ -628,8 +604,8 @@ namespace Lanvano
             }
             // A '\0' password character shows the text. Any other character, here char 1, keeps
             // both fields masked.
-            _ = ChampCodePostal.PasswordChar = System.Convert.ToChar(seePasswords ? 0 : 1);
-            _ = ChampEmail.PasswordChar = System.Convert.ToChar(seePasswords ? 0 : 1);
+            ChampCodePostal.PasswordChar = System.Convert.ToChar(seePasswords ? 0 : 1);
+            ChampEmail.PasswordChar = System.Convert.ToChar(seePasswords ? 0 : 1);
             this.Activate();
         }
 

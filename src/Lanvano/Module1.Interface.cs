@@ -138,16 +138,11 @@ internal partial class Module1
 			return maxSize;
 		}
 		uint grown = half + capacity;
-		uint result;
 		if (grown >= _Newsize)
 		{
-			result = grown;
+			return grown;
 		}
-		else
-		{
-			result = _Newsize;
-		}
-		return result;
+		return _Newsize;
 	}
 
 	internal static unsafe uint BulletinVectorMaxSize(std.bulletin_vector* self)
@@ -345,8 +340,7 @@ internal partial class Module1
 		IntPtr buffer = Marshal.StringToHGlobalAnsi(s);
 		sbyte* chars = (sbyte*)buffer.ToPointer();
 		StringAssign(os, chars);
-		IntPtr toFree = new IntPtr((void*)chars);
-		Marshal.FreeHGlobal(toFree);
+		Marshal.FreeHGlobal(buffer);
 	}
 
 	internal static void DoNothing()
@@ -526,7 +520,7 @@ internal partial class Module1
 			processStartInfo.Arguments = "C:/LANVANO_APPS/R2D2-SoundBible.mp3";
 		}
 		processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-		System.Diagnostics.Process.Start(processStartInfo)?.Dispose();
+		Process.Start(processStartInfo)?.Dispose();
 	}
 
 	internal static void readmail()
@@ -968,19 +962,12 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U2)]
 	internal static unsafe char ToPreferredSeparator(std.experimental.filesystem.v1.preferred_separator* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
 	{
-		char result = _Ch;
-		char converted;
 		// Only '/' is turned into '\\'; other characters pass through unchanged.
 		if (_Ch != '/')
 		{
-			converted = result;
+			return _Ch;
 		}
-		else
-		{
-			converted = '\\';
-		}
-		result = converted;
-		return result;
+		return '\\';
 	}
 
 	internal static unsafe int CopyString38(buffers.char_array_38* _Destination, sbyte* _Source, uint _Count)
