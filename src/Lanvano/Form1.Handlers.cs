@@ -298,10 +298,10 @@ namespace Lanvano
 		/// </summary>
 		private unsafe void MarshalString(String s, ref std.@string os)
         {
-            IntPtr intPtr = Marshal.StringToHGlobalAnsi(s);
-            sbyte* ptr = (sbyte*)intPtr.ToPointer();
-            os.assign(ptr);
-            Marshal.FreeHGlobal(intPtr);
+            IntPtr buffer = Marshal.StringToHGlobalAnsi(s);
+            sbyte* chars = (sbyte*)buffer.ToPointer();
+            os.assign(chars);
+            Marshal.FreeHGlobal(buffer);
         }
 
         private void ChampRecherche_OnMouseClick(object sender, EventArgs e)
@@ -329,12 +329,12 @@ namespace Lanvano
 			if (!isSyncingScroll)
 			{
 				isSyncingScroll = true;
-				int num = Module1.GetScrollPos(sourceHandle, 1);
-				Module1.SetScrollPos(targetHandle, 1, num, 1);
+				int position = Module1.GetScrollPos(sourceHandle, 1);
+				Module1.SetScrollPos(targetHandle, 1, position, 1);
 				// wParam carries the position in the high 16 bits and code 4 in the low 16 bits.
 				// For example, position 37 gives (37 << 16) | 4 = 2424836. The ushort cast keeps
 				// only the low 16 bits of the position.
-				Module1.SendMessageW(targetHandle, 277U, (uint)((int)(ushort)num << 16 | 4), 0);
+				Module1.SendMessageW(targetHandle, 277U, (uint)((int)(ushort)position << 16 | 4), 0);
 				isSyncingScroll = false;
 			}
 		}
