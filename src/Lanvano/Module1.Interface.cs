@@ -6,7 +6,6 @@ using std.chrono;
 using std.experimental.filesystem.v1;
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -291,7 +290,6 @@ internal partial class Module1
 		return (std.experimental.filesystem.v1.file_type)(*(int*)self);
 	}
 
-	[SpecialName]
 	internal static unsafe std.experimental.filesystem.v1.path* PathAssign(std.experimental.filesystem.v1.path* self, std.experimental.filesystem.v1.path* _Right)
 	{
 		WideStringAssign((std.wstring*)self, (std.wstring*)_Right);
@@ -303,7 +301,6 @@ internal partial class Module1
 		return WideStringData((std.wstring_val*)self);
 	}
 
-	[SpecialName]
 	internal static unsafe std.experimental.filesystem.v1.file_status* FileStatusAssign(std.experimental.filesystem.v1.file_status* self, std.experimental.filesystem.v1.file_status* other)
 	{
 		*(int*)self = *(int*)other;
@@ -319,7 +316,6 @@ internal partial class Module1
 		}
 	}
 
-	[SpecialName]
 	internal static unsafe _variant_t* VariantCopyConstruct(_variant_t* self, _variant_t* varSrc)
 	{
 		VariantInit((tagVARIANT*)self);
@@ -527,8 +523,7 @@ internal partial class Module1
 	{
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool compare_keywords(string item, string keywords, [MarshalAs(UnmanagedType.U1)] bool nosuffix)
+	internal static bool compare_keywords(string item, string keywords, bool nosuffix)
 	{
 		if (keywords.Length == 0)
 		{
@@ -760,7 +755,6 @@ internal partial class Module1
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe std.int_pointer_vector* IntPointerVectorCopy(std.int_pointer_vector* self, std.int_pointer_vector* _Right)
 	{
 		*(int*)self = 0;
@@ -839,7 +833,6 @@ internal partial class Module1
 		return TraitsCompare(StringData((std.string_val*)self), (uint)(*(int*)((nint)self + 16)), _Ptr, (uint)count);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool SentryOk(std.stream.sentry* self)
 	{
 		return *(byte*)((nint)self + 4) != 0;
@@ -886,13 +879,11 @@ internal partial class Module1
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe std.list_allocator* ListAllocatorAssign(std.list_allocator* self, std.list_allocator* other)
 	{
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe std.int_pointer_allocator* PointerAllocatorAssign(std.int_pointer_allocator* self, std.int_pointer_allocator* other)
 	{
 		return self;
@@ -959,8 +950,7 @@ internal partial class Module1
 		return self;
 	}
 
-	[return: MarshalAs(UnmanagedType.U2)]
-	internal static unsafe char ToPreferredSeparator(std.experimental.filesystem.v1.preferred_separator* self, [MarshalAs(UnmanagedType.U2)] char _Ch)
+	internal static unsafe char ToPreferredSeparator(std.experimental.filesystem.v1.preferred_separator* self, char _Ch)
 	{
 		// Only '/' is turned into '\\'; other characters pass through unchanged.
 		if (_Ch != '/')
@@ -990,7 +980,6 @@ internal partial class Module1
 		return strcpy_s((sbyte*)_Destination, 64u, _Source);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsAlphaNumeric(sbyte _Ch, std.locale* _Loc)
 	{
 		return CtypeIs(UseCtype(_Loc), 263, _Ch);
@@ -1017,7 +1006,6 @@ internal partial class Module1
 		return strcat_s((sbyte*)_Destination, 700001u, _Source);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool StringEquals(std.basic_string* _Left, std.basic_string* _Right)
 	{
 		return TraitsEqual(StringData((std.string_val*)_Left), (uint)(*(int*)((nint)_Left + 16)), StringData((std.string_val*)_Right), (uint)(*(int*)((nint)_Right + 16)));
