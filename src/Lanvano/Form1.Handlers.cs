@@ -339,7 +339,7 @@ namespace Lanvano
 			}
 		}
 		
-		private unsafe static int IsDragonmicOFF()
+		private static int IsDragonmicOFF()
         {
             Dragon.DragonMic dragonMic = new Dragon.DragonMic();
 			return dragonMic.IsDragonMicOff();
@@ -365,7 +365,7 @@ namespace Lanvano
         /// space. A link without ".exe", or one ending in it, returns "" and leaves the whole link
         /// in linkbase.
         /// </summary>
-        private unsafe String Args(string hlink, ref String linkbase)
+        private String Args(string hlink, ref String linkbase)
         {
 			hlink = hlink.Replace("%20", " ");
 			string hlink2 = hlink.ToLower();

@@ -496,7 +496,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void lanvanoBeep(int code)
+	internal static void lanvanoBeep(int code)
 	{
 		// The player is launched hidden from the fixed folder and not waited for, so beeps can
 		// overlap and the call returns at once. Code 0 and 1 choose a beep; any other value plays
