@@ -250,8 +250,8 @@ internal partial class Module1
 
 	internal static unsafe Nouvelles.bulletin_n* BulletinCopyMemory(Nouvelles.bulletin_n* _First, Nouvelles.bulletin_n* _Last, Nouvelles.bulletin_n* _Dest)
 	{
-		uint size = (uint)(int)((nint)_Last - (nint)_First);
-		memmove((void*)_Dest, (void*)_First, size);
+		uint size = (uint)((nint)_Last - (nint)_First);
+		memmove(_Dest, _First, size);
 		return (Nouvelles.bulletin_n*)((int)size + (nint)_Dest);
 	}
 
@@ -1120,7 +1120,7 @@ internal partial class Module1
 			uint oldSize = (uint)((*(int*)((nint)self + 4) - first) / 4);
 			if (_Newsize > oldSize)
 			{
-				Email.emailCoding* middle = (Email.emailCoding*)((nint)(oldSize * 4u) + (nint)(void*)_First);
+				Email.emailCoding* middle = (Email.emailCoding*)((nint)(oldSize * 4u) + (nint)_First);
 				EmailCodingCopy(_First, middle, first);
 				_First = middle;
 				*(int*)((nint)self + 4) = (int)EmailCodingUninitializedCopy(_First, _Newsize - oldSize, *(int*)((nint)self + 4), (std.email_coding_allocator*)self);
@@ -1129,7 +1129,7 @@ internal partial class Module1
 			{
 				int byteCount = (int)(_Newsize * 4);
 				int newLast = first + byteCount;
-				EmailCodingCopy(_First, (Email.emailCoding*)((nint)byteCount + (nint)(void*)_First), first);
+				EmailCodingCopy(_First, (Email.emailCoding*)((nint)byteCount + (nint)_First), first);
 				*(int*)((nint)self + 4) = newLast;
 			}
 		}
